@@ -56,7 +56,7 @@ namespace Seltenor
 
 
             //图表坐标轴单位
-            if (Program.TemperatureDispUnit() == TemperatureUnit.Celsius)//摄氏温度
+            if (Program.TemperatureDispUnit() == TemperatureUnit.C)//摄氏温度
             {
                 ChartLabel lbl = new ChartLabel("℃");
                 lbl.VerticalMargin = 8f;
@@ -168,7 +168,7 @@ namespace Seltenor
 
                 // Tooltips are added in the same order as the points, one per bar, so each tooltip
                 // lines up with its bar by index.
-                bs.Interactivity.Tooltips.Add(fValue.ToString() + (Program.TemperatureDispUnit() == TemperatureUnit.Celsius ? " ℃" : " F"));
+                bs.Interactivity.Tooltips.Add(fValue.ToString() + (Program.TemperatureDispUnit() == TemperatureUnit.C ? " ℃" : " F"));
             }
 
             //图例
@@ -343,7 +343,7 @@ namespace Seltenor
                 // In mΩ mode a higher value is worse. Values at or below the warning threshold are
                 // OK, values up to and including the fail threshold are warning, and anything
                 // above is fail.
-                if (Program.BatteryDispUnit() == BatteryUnit.mΩ)
+                if (Program.BatteryDispUnit() == BatteryUnit.MO)
                 {
                     if (this.hasThresholdLowLimite)
                     {

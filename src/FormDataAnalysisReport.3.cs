@@ -438,7 +438,7 @@ namespace Seltenor
 
                 barSeries.Add(strap, "", fillEffect, lineProps);
 
-                if (Program.BatteryDispUnit() == Seltenor.DB.BatteryUnit.mohm)
+                if (Program.BatteryDispUnit() == Seltenor.DB.BatteryUnit.MO)
                     barSeries.Interactivity.Tooltips.Add(strap.ToString() + " mΩ");
                 else
                     barSeries.Interactivity.Tooltips.Add(strap.ToString() + " Siemens");

@@ -148,7 +148,7 @@ namespace Seltenor
             else
             {
                 //get the correct threshold
-                if (Program.BatteryDispUnit() == BatteryUnit.mOhm)
+                if (Program.BatteryDispUnit() == BatteryUnit.MO)
                 {
                     // The list index is one ahead of the thresholds collection because of the
                     // "none" entry. Warning and fail are percentages above the reference. For
@@ -291,7 +291,7 @@ namespace Seltenor
             else
             {
                 //get the correct threshold
-                if (Program.BatteryDispUnit() == BatteryUnit.mOhm)
+                if (Program.BatteryDispUnit() == BatteryUnit.MO)
                 {
                     thresholdRef = thresholds[selIndex - 1].ImpRef;
                     thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100);
@@ -361,7 +361,7 @@ namespace Seltenor
                 if (e.ColumnIndex == 2)
                 {
                     double tmpvalue = 0;
-                    if (Program.BatteryDispUnit() == BatteryUnit.mOhm)
+                    if (Program.BatteryDispUnit() == BatteryUnit.MO)
                     {
                         if (double.TryParse(e.Value.ToString(), out tmpvalue))
                         {

@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Xceed.Chart.Core;
 using Xceed.Chart.Standard;
+using Seltenor.DB;
 using Seltenor.Helper;
 using System.IO;
 using System.Diagnostics;
@@ -102,7 +103,7 @@ namespace Seltenor
                 // The header changes use fixed column indexes 2 and 4. They assume the designer
                 // column order, because AutoGenerateColumns is off and the columns are not created
                 // from the table.
-                if (Program.BatteryDispUnit() == DisplayBatteryUnit.ESU)
+                if (Program.BatteryDispUnit() == BatteryUnit.MO)
                 {
                     dgDABattery.Columns[2].HeaderText = "Resistance(mΩ)";
                     dgDAStrap.Columns[2].HeaderText = "Resistance(mΩ)";
@@ -112,7 +113,7 @@ namespace Seltenor
                     dgDABattery.Columns[2].HeaderText = "Conductance(Siemens)";
                     dgDAStrap.Columns[2].HeaderText = "Conductance(Siemens)";
                 }
-                if (Program.TemperatureDispUnit() == DisplayTempUnit.Celsius)
+                if (Program.TemperatureDispUnit() == TemperatureUnit.C)
                 {
                     dgDABattery.Columns[4].HeaderText = "Temp(°C)";
                 }
@@ -169,7 +170,7 @@ namespace Seltenor
             if (dt.Rows.Count == 0) { return ""; }
             try
             {
-                if (Program.BatteryDispUnit() == DisplayBatteryUnit.ESU)
+                if (Program.BatteryDispUnit() == BatteryUnit.MO)
                 {
                     // The mΩ column feeds the average, max and min in both unit modes. The min
                     // also skips rows whose MainReadingDisplay is 'OL', but the max and average do
@@ -223,7 +224,7 @@ namespace Seltenor
             if (dt.Rows.Count == 0) { return ""; }
             try
             {
-                if (Program.TemperatureDispUnit() == DisplayTempUnit.Celsius)
+                if (Program.TemperatureDispUnit() == TemperatureUnit.C)
                 {
                     return string.Format(Program.RM.GetString("m_026"),Convert.ToDouble(dt.Compute("avg(Temperature)", "[Temperature] IS NOT NULL")).ToString("0.0##") + " ℃") +// Modified on 2010-12-29, removed "OL"
                         string.Format(Program.RM.GetString("m_120"), dt.Compute("max(Temperature)", "[Temperature] IS NOT NULL").ToString() + " ℃") +  // Compute the Max value
@@ -597,6 +598,80 @@ namespace Seltenor
                 else { chkBatteryChartAddToReport.Checked = false; }
             }
             #endregion << 获得chart path 最大程度的避免null异常 >>
-        }    
+        }
+
+        /// <summary>
+        /// Names this window's temporary files, loads the profile into the fields and grids, then
+        /// puts in the texts of the current language. The language step also draws the battery
+        /// chart from the loaded table, so it has to come after the load.
+        /// </summary>
+        private void formMain_Load(object sender, EventArgs e)
+        {
+            // A time stamp keeps the chart images and preview files of two open windows apart; it
+            // holds none of the OHM/VDC/TMP/TRE/DIS/STR tags that CreateDocument sorts by.
+            tFileFname = "DA" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            tempPDFpath = Path.Combine(Program.AppDataPath, tFileFname + ".pdf");
+            tempwordpath = Path.Combine(Program.AppDataPath, tFileFname + ".docx");
+            ShowPCDataProfileInfo(dbProfileID);
+            SwitchLanguage();
+        }
+
+        private void epBatteryHistogram_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            epVdcTable_ExpandedChanged(sender, e);
+        }
+
+        private void epBatteryTable_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            epVdcTable_ExpandedChanged(sender, e);
+        }
+
+        private void epStrapHistogram_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            epVdcTable_ExpandedChanged(sender, e);
+        }
+
+        private void epStrapTable_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            epVdcTable_ExpandedChanged(sender, e);
+        }
+
+        /// <summary>
+        /// The panels of one tab work as an accordion: the panel that expands collapses the others
+        /// of its tab and takes the room they leave.
+        /// </summary>
+        private void epVdcTable_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            DevComponents.DotNetBar.ExpandablePanel panel = (DevComponents.DotNetBar.ExpandablePanel)sender;
+            if (panel.Expanded)
+            {
+                foreach (Control c in panel.Parent.Controls)
+                {
+                    if (c != panel && c is DevComponents.DotNetBar.ExpandablePanel)
+                        ((DevComponents.DotNetBar.ExpandablePanel)c).Expanded = false;
+                }
+                superTabControlPanelBattery_SizeChanged(panel.Parent, e);
+            }
+        }
+
+        /// <summary>
+        /// Shared by the seven analysis tabs: each expanded panel fills the tab's height less the
+        /// title bars of the collapsed ones.
+        /// </summary>
+        private void superTabControlPanelBattery_SizeChanged(object sender, EventArgs e)
+        {
+            Control tab = (Control)sender;
+            int collapsed = 0;
+            foreach (Control c in tab.Controls)
+            {
+                if (c is DevComponents.DotNetBar.ExpandablePanel && !((DevComponents.DotNetBar.ExpandablePanel)c).Expanded)
+                    collapsed += c.Height;
+            }
+            foreach (Control c in tab.Controls)
+            {
+                if (c is DevComponents.DotNetBar.ExpandablePanel && ((DevComponents.DotNetBar.ExpandablePanel)c).Expanded)
+                    c.Height = tab.Height - collapsed;
+            }
+        }
     }
 }

@@ -31,10 +31,10 @@ namespace Seltenor
 
         private void SwitchLanguage()
         {
-            this.Text = Program.Strings.GetString("m_253");
-            lblSelectFirmware.Text = Program.Strings.GetString("m_257");
-            btnUpgrade.Text = Program.Strings.GetString("m_252");
-            btnCancel.Text = Program.Strings.GetString("m_043");
+            this.Text = Program.RM.GetString("m_253");
+            lblSelectFirmware.Text = Program.RM.GetString("m_257");
+            btnUpgrade.Text = Program.RM.GetString("m_252");
+            btnCancel.Text = Program.RM.GetString("m_043");
         }
 
         private void btnSelectFile_Click(object sender, EventArgs e)
@@ -73,7 +73,7 @@ namespace Seltenor
             catch(Exception ex)
             {
                 Program.log.WriteException(ex.ToString());
-                MessageBox.Show(Program.Strings.GetString("m_282"));
+                MessageBox.Show(Program.RM.GetString("m_282"));
                 return;
             }
            
@@ -82,7 +82,7 @@ namespace Seltenor
             if (!File.Exists(controlFile) || !File.Exists(firmwareFile))
             {
 
-                MessageBox.Show(Program.Strings.GetString("m_282"));
+                MessageBox.Show(Program.RM.GetString("m_282"));
                 return;
             }
             fc = GetFirmwareType(controlFile);
@@ -487,7 +487,7 @@ namespace Seltenor
             {
                 this.rtbLogs.Text = this.titleText + "100% \r\n";
                 this.rtbLogs.AppendText("Upgrade Successfully");
-                MessageBox.Show(Program.Strings.GetString("m_258"));
+                MessageBox.Show(Program.RM.GetString("m_258"));
                 this.btnCancel_Click(sender, e);
             }
             else
@@ -527,7 +527,7 @@ namespace Seltenor
             {
                 this.rtbLogs.Text = this.titleText + "100% \r\n";
                 this.rtbLogs.AppendText("Upgrade Successfully");
-                MessageBox.Show(Program.Strings.GetString("m_258"));
+                MessageBox.Show(Program.RM.GetString("m_258"));
                 this.btnCancel_Click(sender, e);
             }
             else
@@ -565,7 +565,7 @@ namespace Seltenor
             if (e.Result.ToString() == stateSuccess)
             {
                 this.rtbLogs.AppendText("Upgrade Successfully");
-                MessageBox.Show(Program.Strings.GetString("m_258"));
+                MessageBox.Show(Program.RM.GetString("m_258"));
                 this.btnCancel_Click(sender, e);
             }
             else

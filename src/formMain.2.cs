@@ -483,6 +483,7 @@ namespace Seltenor
             this.columnID.HeaderText = Program.RM.GetString("m_106");
             this.columnSN.HeaderText = Program.RM.GetString("m_189");
             this.ColumnMN.HeaderText = Program.RM.GetString("m_123");
+            this.Owner.HeaderText = Program.RM.GetString("m_153");
             this.ColumnRT.HeaderText = Program.RM.GetString("m_171");
             this.ColumnEdit.HeaderText = Program.RM.GetString("m_081");
             this.ColumnEdit.Text = Program.RM.GetString("m_081");
@@ -492,6 +493,7 @@ namespace Seltenor
             this.label16.Text = Program.RM.GetString("m_053");
             this.lblPCOwnerCurrentMetreSN.Text = Program.RM.GetString("m_145");
             this.label15.Text = Program.RM.GetString("m_054");
+            this.buttonX1.Text = Program.RM.GetString("m_186");
             this.expandablePanelPCThreshold.TitleText = Program.RM.GetString("m_211");
             this.btnThresholdDownload.Text = Program.RM.GetString("m_079");
             this.btnThresholdNew.Text = Program.RM.GetString("m_130");

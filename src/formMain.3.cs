@@ -278,6 +278,15 @@ namespace Seltenor
             }
 
         }
+
+        /// <summary>
+        /// The sort icon over the site tree flips the site order and rebuilds the root level.
+        /// </summary>
+        private void btnSortSite_Click(object sender, EventArgs e)
+        {
+            SitesSortDown = !SitesSortDown;
+            RefreshPCDataSiteTreeRoot();
+        }
         
         /// <summary>
         /// Expanding a node loads its children on demand. The tree levels are site (0), device name
@@ -529,6 +538,89 @@ namespace Seltenor
         #region Profile Detail
 
         /// <summary>
+        /// The seven detail panels act as an accordion, like the PC tab panels: expanding one
+        /// collapses the others and lets it fill the detail area below their title bars.
+        /// </summary>
+        private void epPDBattery_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDBattery);
+        }
+
+        private void epPDDischarge_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDDischarge);
+        }
+
+        private void epPDVdc_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDVdc);
+        }
+
+        private void epPDVac_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDVac);
+        }
+
+        private void epPDRipple_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDRipple);
+        }
+
+        private void epPDAux_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDAux);
+        }
+
+        private void epPDStrap_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        {
+            ExpandPDPanel(epPDStrap);
+        }
+
+        private void ExpandPDPanel(DevComponents.DotNetBar.ExpandablePanel panel)
+        {
+            if (!panel.Expanded)
+            {
+                return;
+            }
+            foreach (DevComponents.DotNetBar.ExpandablePanel other in panelPCDataDetailMain.Controls)
+            {
+                if (other != panel)
+                {
+                    other.Expanded = false;
+                }
+            }
+            SizePDPanel(panel);
+        }
+
+        private void panelPCDataDetailMain_SizeChanged(object sender, EventArgs e)
+        {
+            foreach (DevComponents.DotNetBar.ExpandablePanel panel in panelPCDataDetailMain.Controls)
+            {
+                if (panel.Expanded)
+                {
+                    SizePDPanel(panel);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gives the expanded panel the detail area less the other panels' collapsed heights, but
+        /// never less than its own title bar.
+        /// </summary>
+        private void SizePDPanel(DevComponents.DotNetBar.ExpandablePanel panel)
+        {
+            int height = panelPCDataDetailMain.ClientSize.Height - panelPCDataDetailMain.Padding.Vertical;
+            foreach (Control other in panelPCDataDetailMain.Controls)
+            {
+                if (other != panel)
+                {
+                    height -= other.Height;
+                }
+            }
+            panel.Height = Math.Max(height, panel.TitleHeight);
+        }
+
+        /// <summary>
         /// Binds every measurement grid to the given profile. Passing an ID that matches nothing,
         /// such as "0", empties all the grids.
         /// </summary>
@@ -611,7 +703,7 @@ namespace Seltenor
             DataTable tableBatteryTest = SQLiteHelper.ReturnSEGMENT_TYPE_BATTERYProfileID(profileID);
             dgDABattery.DataSource = tableBatteryTest;
 
-            if (Program.BatteryDispUnit() == BatteryDispUnit.R)
+            if (Program.BatteryDispUnit() == DB.BatteryUnit.MO)
             {
                 dgDABattery.Columns[2].HeaderText = "Resistance(mΩ)";
                 // Strip column 4 is assumed to be the resistance or conductance column, with its
@@ -624,7 +716,7 @@ namespace Seltenor
                 dgDAStrip.Columns[4].HeaderText = "Conductance(Siemens)";
             }
 
-            if (Program.TemperatureDispUnit() == TempDispUnit.C)
+            if (Program.TemperatureDispUnit() == DB.TemperatureUnit.C)
             {
                 dgDABattery.Columns[4].HeaderText = "Temp(°C)";
             }
@@ -888,6 +980,82 @@ namespace Seltenor
             txtPIBatteryStartID.Text = tempPIBatteryStartID;
             txtPIBatteryType.Text = tempPIBatteryType;
             txtPICapacity.Text = tempPICapacity + " Ah"; ;
+        }
+
+        /// <summary>
+        /// Starts editing the loaded profile: the shown values are kept in the temp fields for
+        /// Cancel and for blank fields on Save, and the fields that SetPIProfileEditControl locks
+        /// are opened. Capacity is edited as the bare number, without " Ah".
+        /// </summary>
+        private void btnPIEditDeviceID_Click(object sender, EventArgs e)
+        {
+            if (txtPIProfileID.Text.Trim().Length <= 20)
+            {
+                return;
+            }
+            tempPISiteName = txtPISiteName.Text;
+            tempPIDeviceName = txtPIDeviceName.Text;
+            tempPIDeviceID = txtPIDeviceID.Text;
+            tempPIBatteryNumber = txtPIBatteryNumber.Text;
+            tempPIBatterySeries = txtPIBatterySeries.Text;
+            tempPIBatteryStartID = txtPIBatteryStartID.Text;
+            tempPIBatteryType = txtPIBatteryType.Text;
+            txtPICapacity.Text = tempPICapacity;
+
+            foreach (TextBox box in new TextBox[] { txtPIDeviceID, txtPISiteName, txtPIDeviceName, txtPICustName1, txtPICustName2,
+                txtPICustName3, txtPICustName4, txtPICustName5, txtPIBatteryNumber, txtPIBatterySeries, txtPIBatteryStartID,
+                txtPIBatteryType, txtPICapacity })
+            {
+                box.ReadOnly = false;
+                box.BorderStyle = BorderStyle.FixedSingle;
+            }
+            btnPIEditProfileSave.Visible = true;
+            btnPIEditProfileCancel.Visible = true;
+        }
+
+        /// <summary>
+        /// Number fields take digits only; control keys such as Backspace still work.
+        /// </summary>
+        private void txtNumberOnly_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Site, device and battery type names go to the meter as ASCII, so only printable ASCII
+        /// characters and control keys are taken.
+        /// </summary>
+        private void txtPIDeviceName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if ((e.KeyChar < ' ' || e.KeyChar > '~') && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void txtPIDeviceID_Validated(object sender, EventArgs e)
+        {
+            IsValid1To100(txtPIDeviceID);
+        }
+
+        /// <summary>
+        /// A device ID must be a whole number from 1 to 100. A blank box also passes, because Save
+        /// then puts the old value back. The result is shown beside the box.
+        /// </summary>
+        private bool IsValid1To100(TextBox textBox)
+        {
+            int value;
+            string text = textBox.Text.Trim();
+            if (text.Length == 0 || (int.TryParse(text, out value) && value >= 1 && value <= 100))
+            {
+                errorProviderDeviceID.SetError(textBox, "");
+                return true;
+            }
+            errorProviderDeviceID.SetError(textBox, Program.RM.GetString("m_065") + ": 1 - 100");
+            return false;
         }
 
         /// <summary>

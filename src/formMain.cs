@@ -41,6 +41,18 @@ namespace Seltenor
         private bool SitesSortDown;
         private bool DateSortDown = true;
 
+        // Meter command words. The two that end in a space take the profile id appended.
+        private const string Command_EchoOff = "echo off";
+        private const string Command_Remote = "remote";
+        private const string Command_ListProfiles = "listprofile";
+        private const string Command_GetProfile = "getprofile ";
+        private const string Command_RemoveProfile = "delprofile ";
+        private const string Command_GetDMM_Battery = "getdmm battery";
+        private const string Command_GetDMM_Vdc = "getdmm vdc";
+        private const string Command_GetDMM_Vac = "getdmm vac";
+        private const string Command_GetDMM_Ripple = "getdmm ripple";
+        private const string Command_GetDMM_Aux = "getdmm aux";
+
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip menuMainTop;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
@@ -421,6 +433,15 @@ namespace Seltenor
             }
         }
 
+        /// <summary>
+        /// No help file ships with the program, so a short guide to the window is shown in a
+        /// message box instead.
+        /// </summary>
+        private void viewHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(new ComponentResourceManager(typeof(formMain)).GetString("HelpText"), Program.RM.GetString("m_231"));
+        }
+
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Tab index 2 of the main tab control is the About tab.
@@ -537,6 +558,29 @@ namespace Seltenor
         private void disconnectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CloseConnectionToDevice();
+        }
+
+        /// <summary>
+        /// Watches the connection while the form thinks it is connected. Nothing is sent or read,
+        /// so a reply being collected is not disturbed; when the port is closed or its device is
+        /// gone, the form goes back to its disconnected state.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (connectToolStripMenuItem.Enabled || Program.CurrentPort == null)
+            {
+                return;
+            }
+            if (!Program.CheckFlukeConnected() || Array.IndexOf(SerialPort.GetPortNames(), Program.CurrentPort.PortName) < 0)
+            {
+                Program.log.WriteWarning("Port " + Program.CurrentPort.PortName + " is gone, connection closed!");
+                CloseConnectionToDevice();
+            }
+        }
+
+        private void formMain_Load(object sender, EventArgs e)
+        {
+            Program.log.WriteInfo("Application is started!");
         }
 
         private void SetLabels()
@@ -683,6 +727,15 @@ namespace Seltenor
                 expandablePanelSequenceData.Height = superTabControlPanelSequence.Height - expandablePanelSequenceTemplate.Height;
                 GetProfilesListsFromDevice();
             }
+        }
+
+        /// <summary>
+        /// The sort icon over the date tree flips the date order and rebuilds the tree.
+        /// </summary>
+        private void pictureBox7_Click(object sender, EventArgs e)
+        {
+            DateSortDown = !DateSortDown;
+            GetProfilesListsFromDevice();
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace Seltenor.DB
 {
     /// <summary>
-    /// Fields map to the 56-byte record; the reserved string is never serialised by TemplateHelper.
+    /// Fields map to the 60-byte record; TemplateHelper sends the reserved bytes as zeros.
     /// </summary>
     public class Template
     {
@@ -15,7 +15,7 @@ namespace Seltenor.DB
         //   int16_t battery_num;
         //   int16_t batter_start_id;
         //   unsigned char reserved[4];
-        //   } v; 56 bytes
+        //   } v; 60 bytes
         //} TEMPLATE;
 
 

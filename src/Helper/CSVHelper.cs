@@ -125,7 +125,6 @@ namespace Seltenor.Helper
                         ValueReading vv = ProfileHelper.CalculateRawReading(binaryReader.ReadBytes(4));
                         ValueReading vi = ProfileHelper.CalculateRawReading(binaryReader.ReadBytes(4));
 
-                        dataStr.Append(string.Format("{0}", vr.ReadingDisplay) + ",");
                         dataStr.Append(vi.ReadingDisplay + ",");
                         dataStr.Append(string.Format("{0:0.000}", vv.reading) + ",");
                         dataStr.Append(string.Format("{0:0.000}", (vv.reading * 1000) / mV) + ",");
@@ -349,7 +348,6 @@ namespace Seltenor.Helper
                 ValueReading vv = ProfileHelper.CalculateRawReading(br.ReadBytes(4));
                 ValueReading vi = ProfileHelper.CalculateRawReading(br.ReadBytes(4));
 
-                dataStr.Append(string.Format("{0}",vr.ReadingDisplay) + ",");
                 dataStr.Append(vi.ReadingDisplay + ",");
                 dataStr.Append(string.Format("{0:0.000}", vv.reading) + ",");
                 dataStr.Append(string.Format("{0:0.000}", (vv.reading * 1000) / mV) + ",");

@@ -18,18 +18,16 @@ using System.Globalization;
 
 namespace Seltenor.Helper
 {
-    public class SQLiteHelper
+    public static partial class SQLiteHelper
     {
-        public static readonly string DbPath = Program.TargetDataBasePath;
         /// <summary>
         /// create a new connection to the database
         /// </summary>
         /// <returns></returns>
         public static SQLiteConnection GetSQLiteConnection()
         {
-            // BinaryGUID=False makes GUIDs be stored as text, which matches the string comparisons
-            // on SegmentGuid.
-            SQLiteConnection _conn = new SQLiteConnection("Data Source=" + DbPath + ";BinaryGUID=False;");
+            // connStr is set by CreateDB.
+            SQLiteConnection _conn = new SQLiteConnection(connStr);
             return _conn;
         }
 
@@ -123,40 +121,6 @@ namespace Seltenor.Helper
             return null;
         }
 
-
-        /// <summary>
-        /// method to query database, return a datatable
-        /// </summary>
-        /// <param name="cmdText">the sql query</param>
-        /// <param name="p">the parameters passed into the query </param>
-        /// <returns></returns>
-        public static DataTable FindDatas(string cmdText, params object[] p)
-        {
-            DataSet ds = SQLiteHelper.ExecuteDataset(cmdText, p);
-            if (ds != null && ds.Tables.Count > 0)
-            {
-                return ds.Tables[0];
-            }
-            return null;
-
-        }
-
-        /// <summary>
-        /// common method to execute none query
-        /// </summary>
-        /// <param name="cmdText">the sql query</param>
-        /// <param name="p">the parameters passed into the query </param>
-        /// <returns>returns the number of rows affected.</returns>
-        public static int ExecuteNonQuery(string cmdText, params object[] p)
-        {
-            // common ADO.NET functions as shown below
-            SQLiteCommand cmd = new SQLiteCommand();
-            using (SQLiteConnection conn = GetSQLiteConnection())
-            {
-                PrepareCommand(cmd, conn, cmdText, p);
-                return cmd.ExecuteNonQuery();
-            }
-        }
 
         /// <summary>
         /// common method to query database and return data reader, classes inheriting from it need to close the datasetReader explicitly.
@@ -591,185 +555,6 @@ namespace Seltenor.Helper
 
             return FindDatas("select * from Profile_Instrument where site_name='" + EscapeSqlText(sitename) + "' and device_name='" + EscapeSqlText(devicename) +
                 "' and device_id='" + EscapeSqlText(deviceid) + "' and battery_series='" + EscapeSqlText(batteryseries) + "'");
-        }
-
-        /// <summary>
-        /// Replaces the batch of readings not yet marked with PC=1 (PC=0) in one transaction; rows
-        /// already set to PC=1 are kept.
-        /// </summary>
-        public static void AddDmmBattery(List<DB.DMMBattery> _batterys)
-        {
-            ArrayList SQLStringList = new ArrayList();
-            string strSQL = "";
-            strSQL = "delete from DMM_battery where PC=0";
-            SQLStringList.Add(strSQL);
-
-            foreach (DB.DMMBattery t in _batterys)
-            {
-                strSQL = "insert into DMM_battery (deviceid, Impedance," +
-                    " Voltage,Temperature, DateTime,pc) values ('" + EscapeSqlText(t.DeviceID) +
-                "','" + EscapeSqlText(t.MaintReadingDisplay) + "','" + EscapeSqlText(t.SecondReadingDisplay) + "','" +
-                        EscapeSqlText(t.ThirdReadingDisplay) + "','" + t.DateTime.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
-                SQLStringList.Add(strSQL);
-            }
-
-            ExecuteSqlTran(SQLStringList);
-        }
-
-        public static DataTable ReturnDmmBattery()
-        {
-            DataTable dbBaterry = FindDatas("select id,impedance,voltage, temperature, datetime from dmm_battery where PC=0");
-
-
-            if (Program.BatteryDispUnit() == DB.BatteryUnit.S)
-            {
-                foreach (DataRow dr in dbBaterry.Rows)
-                {
-                    if (!DBNull.Value.Equals(dr["impedance"]))
-                    {
-                        double bvalue = 0;
-                        // Impedance arrives as display text; only values that parse as double are
-                        // converted to siemens, and anything else stays as it is.
-                        if (double.TryParse(dr["impedance"].ToString(), out bvalue))
-                            dr["impedance"] = KCommon.CalcSFromOhmo(bvalue);
-                        else
-                        {
-                            dr["impedance"] = dr["impedance"].ToString();
-                        }
-                    }
-                }
-            }
-
-            if (Program.TemperatureDispUnit() == DB.TemperatureUnit.F)
-            {
-                foreach (DataRow dr in dbBaterry.Rows)
-                {
-                    if (!DBNull.Value.Equals(dr["temperature"]))
-                    {
-                        string value = Convert.ToString(dr["temperature"]);
-                        // Over-range markers are left untouched; any other value that is not
-                        // numeric is caught and left in Celsius.
-                        if (value != "-OL" && value != "OL")
-                        {
-                            try
-                            {
-                                double tvalue = Convert.ToDouble(dr["temperature"]);
-                                dr["temperature"] = KCommon.CalcFFromC(tvalue);
-                            }
-                            catch (Exception exp)
-                            {
-                                ;
-                            }
-                        }
-                    }
-                }
-            }
-
-            if(dbBaterry.Rows.Count>0)
-                CreateTempID(dbBaterry, 1);
-            
-            return dbBaterry;
-        }
-
-        public static void AddDmmVdc(List<DB.DMMVdc> _vdcs)
-        {
-            ArrayList SQLStringList = new ArrayList();
-            string strSQL = "";
-            strSQL = "delete from dmm_vdc where PC=0";
-            SQLStringList.Add(strSQL);
-
-            foreach (DB.DMMVdc t in _vdcs)
-            {
-                strSQL = "insert into DMM_VDC (deviceid, VDC, DateTime,PC) values ('" + EscapeSqlText(t.DeviceID) +
-                "','" + EscapeSqlText(t.MainReadingDisplay) + "','" + t.DateTime.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
-                SQLStringList.Add(strSQL);
-            }
-
-            ExecuteSqlTran(SQLStringList);
-        }
-
-        public static DataTable ReturnDmmVdc()
-        {
-            DataTable dbVDC = FindDatas("select ID, VDC, datetime from dmm_Vdc  where PC=0");
-            if(dbVDC.Rows.Count>0)
-                CreateTempID(dbVDC, 1);
-            return dbVDC;
-        }
-
-        public static void AddDmmVac(List<DB.DMMVac> _vacs)
-        {
-            ArrayList SQLStringList = new ArrayList();
-            string strSQL = "";
-            strSQL = "delete from dmm_vac where PC=0";
-            SQLStringList.Add(strSQL);
-
-            foreach (DB.DMMVac t in _vacs)
-            {
-                strSQL = "insert into DMM_VAC (deviceid, VAC,HZ, DateTime,PC) values ('" + EscapeSqlText(t.DeviceID) +
-                "','" + EscapeSqlText(t.MainReadingDisplay) + "','" + EscapeSqlText(t.SecondReadingDisplay) + "','" + t.DateTime.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
-                SQLStringList.Add(strSQL);
-            }
-
-            ExecuteSqlTran(SQLStringList);
-        }
-
-        public static DataTable ReturnDmmVac()
-        {
-            DataTable dbVAC = FindDatas("select ID, VAC, HZ, datetime from dmm_Vac where PC=0");
-            if (dbVAC.Rows.Count > 0)
-                CreateTempID(dbVAC, 1);
-            return dbVAC;
-        }
-
-        public static void AddDmmRipple(List<DB.DMMRipple> _ripples)
-        {
-
-            ArrayList SQLStringList = new ArrayList();
-            string strSQL = "";
-            strSQL = "delete from dmm_ripple where PC=0";
-            SQLStringList.Add(strSQL);
-
-            foreach (DB.DMMRipple t in _ripples)
-            {
-                strSQL = "insert into DMM_RIPPLE (deviceid, Ripple, VDC, DateTime,PC) values ('" + EscapeSqlText(t.DeviceID) +
-                "','" + EscapeSqlText(t.MainReadingDisplay) + "','" + EscapeSqlText(t.SecondReadingDisplay) + "','" + t.DateTime.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
-                SQLStringList.Add(strSQL);
-            }
-
-            ExecuteSqlTran(SQLStringList);
-        }
-
-        public static DataTable ReturnDmmRipple()
-        {
-            DataTable dbRIPPLE = FindDatas("select ID, Ripple, VDC, datetime from dmm_ripple where PC=0");
-            if (dbRIPPLE.Rows.Count > 0)
-                CreateTempID(dbRIPPLE, 1);
-            return dbRIPPLE;
-        }
-
-        public static void AddDmmAux(List<DB.DMMAUX> _Auxs)
-        {
-            ArrayList SQLStringList = new ArrayList();
-            string strSQL = "";
-            strSQL = "delete from dmm_aux where PC=0";
-            SQLStringList.Add(strSQL);
-
-            foreach (DB.DMMAUX t in _Auxs)
-            {
-                strSQL = "insert into DMM_Aux (deviceid, AUX,HZDC, DateTime,PC) values ('" + EscapeSqlText(t.DeviceID) +
-                "','" + EscapeSqlText(t.MainReadingDisplay) + "','" + EscapeSqlText(t.SecondReadingDisplay) + "','" + t.DateTime.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
-                SQLStringList.Add(strSQL);
-            }
-
-            ExecuteSqlTran(SQLStringList);
-        }
-
-        public static DataTable ReturnDmmAux()
-        {
-            DataTable dbAUX = FindDatas("select ID, AUX, HZDC, datetime from dmm_aux where PC=0");
-            if (dbAUX.Rows.Count > 0)
-                CreateTempID(dbAUX, 1);
-            return dbAUX;
         }
 
         /// <summary>
@@ -1238,15 +1023,15 @@ namespace Seltenor.Helper
         {
             string thresholdId = threshold.ThresholdID;
             // Looks for an identical stored threshold so that it can be reused, but the
-            // temperature limits are not among the compared fields; doubles use the current
-            // culture's ToString, so a comma decimal separator would break this SQL.
+            // temperature limits are not among the compared fields; doubles are written in the
+            // invariant culture, so the SQL always has "." as the decimal separator.
             DataTable dbthresholds = FindDatas("select id, thresholdid from threshold_info where valid = " + threshold.Valid.ToString()
-                + " and imp_lower = " + threshold.ImpLower.ToString() +
+                + " and imp_lower = " + threshold.ImpLower.ToString(CultureInfo.InvariantCulture) +
                 " and imp_validlowlimit = " + threshold.ValidImpLower.ToString() +
                 " and imp_warning = " + threshold.ImpWarning.ToString() +
                 " and imp_fail = " + threshold.ImpFail.ToString() +
-                " and imp_ref = " + threshold.ImpRef.ToString() +
-                " and volt_lower = " + threshold.VoltLower.ToString() +
+                " and imp_ref = " + threshold.ImpRef.ToString(CultureInfo.InvariantCulture) +
+                " and volt_lower = " + threshold.VoltLower.ToString(CultureInfo.InvariantCulture) +
                 " and notes = '" + EscapeSqlText(threshold.Notes) + "'");
             if (dbthresholds.Rows.Count > 0)
             {
@@ -1257,10 +1042,10 @@ namespace Seltenor.Helper
             else
             {
 
-                ExecuteNonQuery("insert into threshold_info (temp_fail, temp_warn, imp_lower, imp_validlowlimit, thresholdid, valid, imp_warning, imp_fail, imp_ref, volt_lower, notes) values (" + threshold.TempFail.ToString() +
-                    "," + threshold.TempWarning.ToString() + "," + threshold.ImpLower.ToString() + "," + threshold.ValidImpLower.ToString() + ",'" +
+                ExecuteNonQuery("insert into threshold_info (temp_fail, temp_warn, imp_lower, imp_validlowlimit, thresholdid, valid, imp_warning, imp_fail, imp_ref, volt_lower, notes) values (" + threshold.TempFail.ToString(CultureInfo.InvariantCulture) +
+                    "," + threshold.TempWarning.ToString(CultureInfo.InvariantCulture) + "," + threshold.ImpLower.ToString(CultureInfo.InvariantCulture) + "," + threshold.ValidImpLower.ToString() + ",'" +
                     EscapeSqlText(threshold.ThresholdID) + "'," + threshold.Valid.ToString() + "," + threshold.ImpWarning.ToString() + "," + threshold.ImpFail.ToString() +
-                    "," + threshold.ImpRef.ToString() + "," + threshold.VoltLower.ToString() + ",'" + EscapeSqlText(threshold.Notes) + "')");
+                    "," + threshold.ImpRef.ToString(CultureInfo.InvariantCulture) + "," + threshold.VoltLower.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSqlText(threshold.Notes) + "')");
 
                 // MAX(id) is taken right after the insert, which assumes no other writer inserted
                 // a row in between.
@@ -1272,15 +1057,15 @@ namespace Seltenor.Helper
 
         public static void UpdateThresholdInDB(DB.Threshold threshold)
         {
-            ExecuteNonQuery("Update threshold_info set temp_fail = " + threshold.TempFail.ToString() +
-            ", temp_warn = " + threshold.TempWarning.ToString() +
-            ", imp_lower = " + threshold.ImpLower.ToString() +
+            ExecuteNonQuery("Update threshold_info set temp_fail = " + threshold.TempFail.ToString(CultureInfo.InvariantCulture) +
+            ", temp_warn = " + threshold.TempWarning.ToString(CultureInfo.InvariantCulture) +
+            ", imp_lower = " + threshold.ImpLower.ToString(CultureInfo.InvariantCulture) +
             ", imp_validlowlimit = " + threshold.ValidImpLower.ToString() +
             ", valid = " + threshold.Valid.ToString() +
             ", imp_warning = " + threshold.ImpWarning.ToString() +
             ", imp_fail = " + threshold.ImpFail.ToString() +
-            ", imp_ref = " + threshold.ImpRef.ToString() +
-            ", volt_lower = " + threshold.VoltLower.ToString() +
+            ", imp_ref = " + threshold.ImpRef.ToString(CultureInfo.InvariantCulture) +
+            ", volt_lower = " + threshold.VoltLower.ToString(CultureInfo.InvariantCulture) +
             ", notes = '" + EscapeSqlText(threshold.Notes) + "' where Thresholdid = '" + EscapeSqlText(threshold.ThresholdID) + "'");
         }
 

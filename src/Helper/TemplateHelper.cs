@@ -7,7 +7,7 @@ using Seltenor.DB;
 namespace Seltenor.Helper
 {
     /// <summary>
-    /// Builds, serialises and reads back the fixed 56-byte template records exchanged with the
+    /// Builds, serialises and reads back the fixed 60-byte template records exchanged with the
     /// meter.
     /// </summary>
     public class TemplateHelper
@@ -16,9 +16,9 @@ namespace Seltenor.Helper
         private List<Template> templateList;
         /// <summary>
         /// Record size in bytes; 16+16+16 name bytes, 2 capacity, 1 device id, 1 series, 2 count, 2
-        /// start id, 4 reserved = 56.
+        /// start id, 4 reserved = 60.
         /// </summary>
-        private static int templateCount = 56;
+        private static int templateCount = 60;
 
         /// <summary>
         /// Joins site, device, device id and series with dashes, e.g. "Site1-UPS-1-1"; throws if a
@@ -238,7 +238,7 @@ namespace Seltenor.Helper
                 byte[] bData = Convert.FromBase64String(str);
 
                 int iOffset = 0;
-                // Assumes a whole number of 56-byte records; a short tail makes Array.Copy throw,
+                // Assumes a whole number of 60-byte records; a short tail makes Array.Copy throw,
                 // and the records read so far are kept.
                 while (iOffset < bData.Length)
                 {

@@ -1,0 +1,9 @@
+// Namespaces that formMain's files import but that hold no types; declared so the using lines
+// resolve.
+namespace Seltenor.FormText
+{
+}
+
+namespace Seltenor.Controls
+{
+}
