@@ -17,7 +17,6 @@ namespace Seltenor
         {
             this.lblPort = new System.Windows.Forms.Label();
             this.cboPort = new System.Windows.Forms.ComboBox();
-            this.lblStatus = new System.Windows.Forms.Label();
             this.btnConnect = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -40,20 +39,12 @@ namespace Seltenor
             this.cboPort.Size = new System.Drawing.Size(260, 20);
             this.cboPort.TabIndex = 1;
             // 
-            // lblStatus
-            // 
-            this.lblStatus.AutoSize = true;
-            this.lblStatus.Location = new System.Drawing.Point(12, 58);
-            this.lblStatus.Name = "lblStatus";
-            this.lblStatus.Size = new System.Drawing.Size(0, 12);
-            this.lblStatus.TabIndex = 2;
-            // 
             // btnConnect
             // 
-            this.btnConnect.Location = new System.Drawing.Point(116, 80);
+            this.btnConnect.Location = new System.Drawing.Point(116, 64);
             this.btnConnect.Name = "btnConnect";
             this.btnConnect.Size = new System.Drawing.Size(75, 23);
-            this.btnConnect.TabIndex = 3;
+            this.btnConnect.TabIndex = 2;
             this.btnConnect.Text = "Connect";
             this.btnConnect.UseVisualStyleBackColor = true;
             this.btnConnect.Click += new System.EventHandler(this.btnConnect_Click);
@@ -61,10 +52,10 @@ namespace Seltenor
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(197, 80);
+            this.btnCancel.Location = new System.Drawing.Point(197, 64);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
-            this.btnCancel.TabIndex = 4;
+            this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
@@ -74,10 +65,9 @@ namespace Seltenor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(284, 115);
+            this.ClientSize = new System.Drawing.Size(284, 99);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnConnect);
-            this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.cboPort);
             this.Controls.Add(this.lblPort);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -94,7 +84,6 @@ namespace Seltenor
 
         private System.Windows.Forms.Label lblPort;
         private System.Windows.Forms.ComboBox cboPort;
-        private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.Button btnConnect;
         private System.Windows.Forms.Button btnCancel;
     }

@@ -52,8 +52,6 @@ namespace Seltenor
             PortItem port = (PortItem)cboPort.SelectedItem;
             Program.log.WriteOperation("Connect to " + port.PortID);
             this.Cursor = Cursors.WaitCursor;
-            lblStatus.Text = Program.RM.GetString("m_280");
-            lblStatus.Refresh();
             try
             {
                 Program.CurrentPort = new SerialPort(port.PortID, 9600, Parity.None, 8, StopBits.One);
@@ -74,7 +72,6 @@ namespace Seltenor
             finally
             {
                 this.Cursor = Cursors.Default;
-                lblStatus.Text = "";
             }
 
             if (Program.CurrentPort != null)

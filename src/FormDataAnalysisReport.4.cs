@@ -350,7 +350,7 @@ namespace Seltenor
         /// </summary>
         private void dgDABattery_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (lbBatteryTable.SelectedIndex == 0)
+            if (lbBatteryTable.SelectedIndex <= 0)
                 return;
 
             if (e.ColumnIndex < 2 || e.ColumnIndex > 4)

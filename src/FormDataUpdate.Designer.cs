@@ -63,7 +63,7 @@ namespace Seltenor
             this.MinimizeBox = false;
             this.Name = "FormDataUpdate";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Edit";
             this.Load += new System.EventHandler(this.FormDataUpdate_Load);
             this.ResumeLayout(false);

@@ -96,7 +96,7 @@ namespace Seltenor
             this.MinimizeBox = false;
             this.Name = "FormNewOwnercs";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Owner";
             this.Load += new System.EventHandler(this.FormNewOwnercs_Load);
             this.ResumeLayout(false);

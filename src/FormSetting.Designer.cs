@@ -166,7 +166,7 @@ namespace Seltenor
             this.MinimizeBox = false;
             this.Name = "FormSetting";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Options";
             this.Load += new System.EventHandler(this.FormSetting_Load);
             this.gbBatteryUnit.ResumeLayout(false);

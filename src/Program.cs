@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.IO.Ports;
 using System.Reflection;
@@ -56,6 +58,13 @@ namespace Seltenor
             Directory.CreateDirectory(AppDataPath);
             Directory.CreateDirectory(ReportPath);
             Directory.CreateDirectory(ImagePath);
+            // The report preview shows line.png while it builds; its artwork is not in the sources.
+            string placeholder = Path.Combine(ImagePath, "line.png");
+            if (!File.Exists(placeholder))
+            {
+                using (Bitmap blank = new Bitmap(530, 500))
+                    blank.Save(placeholder, ImageFormat.Png);
+            }
             SQLiteHelper.CreateDB(TargetDataBasePath);
             CultureName = Properties.Settings.Default.CurrentLanguage;
             RM = new ResourceManager("Seltenor.Resources." + CultureName, Assembly.GetExecutingAssembly());
