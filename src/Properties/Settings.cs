@@ -15,6 +15,19 @@ namespace Seltenor.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono saves a string setting that still holds its default, unread, as blank; reading each
+        /// one first keeps its value.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("en-us")]
         public string CurrentLanguage
