@@ -57,6 +57,8 @@ namespace Seltenor
                 Program.CurrentPort = new SerialPort(port.PortID, 9600, Parity.None, 8, StopBits.One);
                 Program.CurrentPort.DataReceived += new SerialDataReceivedEventHandler(Program.CurrentPort_DataReceived);
                 Program.CurrentPort.Open();
+                // Whatever the meter sent after an earlier session was closed is not a reply to this one.
+                Program.CurrentPort.DiscardInBuffer();
                 string reply = KCommon.GetFlukeStringDataFromDevice("info");
                 Program.log.WriteInfo("Meter info: " + reply);
                 if (ReadMeterInfo(reply))

@@ -448,7 +448,7 @@ namespace Seltenor
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Size = new Size(45, 20);
             this.viewToolStripMenuItem.Text = "&View";
-            this.viewToolStripMenuItem.Visible = false;
+            this.viewToolStripMenuItem.Visible = true;
             this.remoteToolStripMenuItem.Name = "remoteToolStripMenuItem";
             this.remoteToolStripMenuItem.Size = new Size(118, 22);
             this.remoteToolStripMenuItem.Text = "Remote";

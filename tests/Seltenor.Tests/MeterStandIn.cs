@@ -66,7 +66,11 @@ namespace Seltenor.Tests
                 Program.CurrentPort = null;
             }
             if (process != null && !process.HasExited)
+            {
                 process.Kill();
+                // Killed, the stand-in can't remove its port link itself.
+                File.Delete(Port);
+            }
             process = null;
         }
 
