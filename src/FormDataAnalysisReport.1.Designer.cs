@@ -79,6 +79,7 @@ namespace Seltenor
         private System.Windows.Forms.Label lblProfileID;
         private System.Windows.Forms.CheckBox chkProfileOnReport;
         private System.Windows.Forms.NumericUpDown txtBarPerPage;
+        private System.Windows.Forms.Label lblBarPerPage;
         private System.Windows.Forms.Label lblPISitename;
         private System.Windows.Forms.TextBox txtDAProSitename;
         private System.Windows.Forms.Label lblPIDeviceName;
@@ -355,6 +356,7 @@ namespace Seltenor
             this.lblProfileID = new System.Windows.Forms.Label();
             this.chkProfileOnReport = new System.Windows.Forms.CheckBox();
             this.txtBarPerPage = new System.Windows.Forms.NumericUpDown();
+            this.lblBarPerPage = new System.Windows.Forms.Label();
             this.lblPISitename = new System.Windows.Forms.Label();
             this.txtDAProSitename = new System.Windows.Forms.TextBox();
             this.lblPIDeviceName = new System.Windows.Forms.Label();
@@ -851,6 +853,7 @@ namespace Seltenor
             this.panelProfileDataInfo.Controls.Add(this.lblProfileID);
             this.panelProfileDataInfo.Controls.Add(this.chkProfileOnReport);
             this.panelProfileDataInfo.Controls.Add(this.txtBarPerPage);
+            this.panelProfileDataInfo.Controls.Add(this.lblBarPerPage);
             this.panelProfileDataInfo.Controls.Add(this.lblPISitename);
             this.panelProfileDataInfo.Controls.Add(this.txtDAProSitename);
             this.panelProfileDataInfo.Controls.Add(this.lblPIDeviceName);
@@ -942,6 +945,14 @@ namespace Seltenor
             0,
             0});
             this.txtBarPerPage.ValueChanged += new System.EventHandler(this.txtBarPerPage_ValueChanged);
+            // 
+            // lblBarPerPage
+            // 
+            this.lblBarPerPage.AutoSize = true;
+            this.lblBarPerPage.Font = new System.Drawing.Font("Arial", 9F);
+            this.lblBarPerPage.Location = new System.Drawing.Point(31, 412);
+            this.lblBarPerPage.Name = "lblBarPerPage";
+            this.lblBarPerPage.Text = "Bars per Page:";
             // 
             // lblPISitename
             // 

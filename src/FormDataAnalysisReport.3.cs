@@ -574,17 +574,18 @@ namespace Seltenor
             // and so on.
             foreach (string file in Directory.GetFiles(Program.AppDataPath, (tFileFname + "*.png")))
             {
-                if (file.Contains("OHM"))
+                string name = Path.GetFileName(file);
+                if (name.Contains("OHM"))
                     ohmIma.Add(file);
-                else if (file.Contains("VDC")) 
+                else if (name.Contains("VDC")) 
                     vdcIma.Add(file);
-                else if (file.Contains("TMP")) 
+                else if (name.Contains("TMP")) 
                     tempIma.Add(file);
-                else if (file.Contains("TRE")) 
+                else if (name.Contains("TRE")) 
                     treIma.Add(file);
-                else if (file.Contains("DIS")) 
+                else if (name.Contains("DIS")) 
                     dicIma.Add(file);
-                else if (file.Contains("STR")) 
+                else if (name.Contains("STR")) 
                     strIma.Add(file);
             }
 

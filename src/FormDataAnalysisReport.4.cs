@@ -155,8 +155,8 @@ namespace Seltenor
                     // example, ref 2.0 with warning 20 and fail 50 gives 2.0 × 120/100 = 2.4 and
                     // 2.0 × 150/100 = 3.0.
                     thresholdRef = thresholds[selIndex - 1].ImpRef;
-                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100);
-                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100);
+                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100.0);
+                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100.0);
                     if (thresholds[selIndex - 1].ValidImpLower == 1)
                     {
                         this.hasThresholdLowLimite = true;
@@ -172,8 +172,8 @@ namespace Seltenor
                     // warning, and cell formatting compares in the opposite direction for this
                     // unit.
                     thresholdRef = thresholds[selIndex - 1].ImpRef;
-                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100);
-                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100);
+                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100.0);
+                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100.0);
                     thresholdRef = KCommon.CalcSFromOhmo(thresholdRef);
                     thresholdWarning = KCommon.CalcSFromOhmo(thresholdWarning);
                     thresholdFail = KCommon.CalcSFromOhmo(thresholdFail);
@@ -294,8 +294,8 @@ namespace Seltenor
                 if (Program.BatteryDispUnit() == BatteryUnit.MO)
                 {
                     thresholdRef = thresholds[selIndex - 1].ImpRef;
-                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100);
-                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100);
+                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100.0);
+                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100.0);
                     if (thresholds[selIndex - 1].ValidImpLower == 1)
                     {
                         this.hasThresholdLowLimite = true;
@@ -307,8 +307,8 @@ namespace Seltenor
                 else//unit in Siemens
                 {
                     thresholdRef = thresholds[selIndex - 1].ImpRef;
-                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100);
-                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100);
+                    thresholdWarning = thresholdRef * ((100 + thresholds[selIndex - 1].ImpWarning) / 100.0);
+                    thresholdFail = thresholdRef * ((100 + thresholds[selIndex - 1].ImpFail) / 100.0);
                     thresholdRef = KCommon.CalcSFromOhmo(thresholdRef);
                     thresholdWarning = KCommon.CalcSFromOhmo(thresholdWarning);
                     thresholdFail = KCommon.CalcSFromOhmo(thresholdFail);

@@ -39,6 +39,7 @@ namespace Seltenor
             lblPIDeviceID.Text = Program.RM.GetString("m_065");
             lblPIDeviceName.Text = Program.RM.GetString("m_072");
             lblPISitename.Text = Program.RM.GetString("m_193");
+            lblBarPerPage.Text = Program.RM.GetString("m_028");
             stiProfile.Text = Program.RM.GetString("m_164");  
             epDiscVoltHistogram.TitleText = Program.RM.GetString("m_102");            
             chkDischargeChartAddToReport.Text = Program.RM.GetString("m_018");
@@ -655,6 +656,7 @@ namespace Seltenor
         private void txtBarPerPage_ValueChanged(object sender, System.EventArgs e)
         {
             ValueInOneChart = System.Convert.ToInt16(txtBarPerPage.Value);
+            currentBatteryChartID = currentVdcChartID = currentTempChartID = currentDisChartID = currentStrapChartID = 0;
             LoadDataToBatteryVDCChart(0);
             LoadDataToBatteryChart(0);
             LoadDataToBatteryTempChart(0);

@@ -543,7 +543,7 @@ namespace Seltenor
                 chartBatteryVdcHist.Visible = false;
                 chartBatteryTempHist.Visible = false;
                 currentChart = chartBatteryHist;
-                LoadDataToBatteryChart(0);
+                LoadDataToBatteryChart(currentBatteryChartID);
                 lblBatChartValue.Text = ReturnBatterySummary(tblBattery);
             }
             if (cboBatteryChartType.SelectedIndex == 1) // VDC

@@ -53,8 +53,6 @@ namespace Seltenor
                 return;
             }
 
-            this.btnCancel.Enabled = false;
-            this.btnUpgrade.Enabled = false;
             string portName = Program.CurrentPort.PortName;
             System.Threading.Thread.Sleep(200);
             Program.CurrentPort.Close();
@@ -66,6 +64,8 @@ namespace Seltenor
             Program.CurrentPort.PortName = portName;
             Program.CurrentPort.Open();
             DB.FirmwareControl fc;
+            File.Delete(Path.Combine(Program.AppDataPath, "control"));
+            File.Delete(Path.Combine(Program.AppDataPath, "firmware"));
             try
             {
                 Seltenor.Helper.GzipHelper.ExtractTGZ(this.txtFilePath.Text.Trim(), Program.AppDataPath);
@@ -85,6 +85,8 @@ namespace Seltenor
                 MessageBox.Show(Program.RM.GetString("m_282"));
                 return;
             }
+            this.btnCancel.Enabled = false;
+            this.btnUpgrade.Enabled = false;
             fc = GetFirmwareType(controlFile);
             rtbLogs.Clear();
             rtbLogs.AppendText("PLEASE DO NOT DISCONNECT THE METER! \r\n");
@@ -222,7 +224,7 @@ namespace Seltenor
             this.bwUpdateMain.ReportProgress(0, stateInLog + "Waiting $> to enter next round command!");
             timeOut = 30;
             tmpString = "";
-            while (tmpString.EndsWith("$>"))
+            while (!tmpString.EndsWith("$>"))
             {
                 tmpString += Program.CurrentPort.ReadExisting();
                 timeOut--;
@@ -399,7 +401,7 @@ namespace Seltenor
             this.bwUpdateHandle.ReportProgress(0, stateInLog + "Waiting $> to enter next round command!");
             timeOut = 30;
             tmpString = "";
-            while (tmpString.EndsWith("$>"))
+            while (!tmpString.EndsWith("$>"))
             {
                 tmpString += Program.CurrentPort.ReadExisting();
                 timeOut--;
@@ -535,6 +537,7 @@ namespace Seltenor
                 this.rtbLogs.AppendText("Upgrade Failed!");
             }
             this.btnCancel.Enabled = true;
+            this.btnUpgrade.Enabled = true;
         }
 
         private void bwUpdateDisplay_ProgressChanged(object sender, ProgressChangedEventArgs e)

@@ -706,14 +706,14 @@ namespace Seltenor
             if (Program.BatteryDispUnit() == DB.BatteryUnit.MO)
             {
                 dgDABattery.Columns[2].HeaderText = "Resistance(mΩ)";
-                // Strip column 4 is assumed to be the resistance or conductance column, with its
-                // header changed to follow the same display unit as the battery grid.
-                dgDAStrip.Columns[4].HeaderText = "Resistance(mΩ)";
+                // Strip column 2 is the resistance or conductance column, with its header changed
+                // to follow the same display unit as the battery grid.
+                dgDAStrip.Columns[2].HeaderText = "Resistance(mΩ)";
             }
             else
             {
                 dgDABattery.Columns[2].HeaderText = "Conductance(Siemens)";
-                dgDAStrip.Columns[4].HeaderText = "Conductance(Siemens)";
+                dgDAStrip.Columns[2].HeaderText = "Conductance(Siemens)";
             }
 
             if (Program.TemperatureDispUnit() == DB.TemperatureUnit.C)

@@ -421,7 +421,7 @@ namespace Seltenor
             this.btnPCDataAnalysis.TabIndex = 10;
             this.btnPCDataAnalysis.Text = "Analysis";
             this.btnPCDataAnalysis.TextColor = Color.White;
-            this.btnPCDataAnalysis.Visible = false;
+            this.btnPCDataAnalysis.Visible = true;
             this.btnPCDataAnalysis.Click += new EventHandler(this.btnPCDataAnalysis_Click);
             // btnPCDataDelete
             this.btnPCDataDelete.AccessibleRole = AccessibleRole.PushButton;

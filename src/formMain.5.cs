@@ -448,6 +448,7 @@ namespace Seltenor
             this.meterDataGridAux.AllowUserToDeleteRows = false;
             this.meterDataGridAux.AllowUserToOrderColumns = true;
             this.meterDataGridAux.AllowUserToResizeRows = false;
+            this.meterDataGridAux.AutoGenerateColumns = false;
             dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(233, 239, 244);
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Arial", 9F);
             dataGridViewCellStyle7.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
@@ -502,21 +503,21 @@ namespace Seltenor
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "AUX";
+            this.Column2.DataPropertyName = "MainReadingDisplay";
             this.Column2.HeaderText = "AUX";
             this.Column2.Name = "Column2";
             this.Column2.ReadOnly = true;
             // 
             // Column3
             // 
-            this.Column3.DataPropertyName = "HZDC";
+            this.Column3.DataPropertyName = "SecondReadingDisplay";
             this.Column3.HeaderText = "HZ/DC";
             this.Column3.Name = "Column3";
             this.Column3.ReadOnly = true;
             // 
             // Column4
             // 
-            this.Column4.DataPropertyName = "DateTime";
+            this.Column4.DataPropertyName = "DT";
             this.Column4.HeaderText = "Date Time";
             this.Column4.Name = "Column4";
             this.Column4.ReadOnly = true;
@@ -603,10 +604,10 @@ namespace Seltenor
             this.meterDataGridRipple.AllowUserToDeleteRows = false;
             this.meterDataGridRipple.AllowUserToOrderColumns = true;
             this.meterDataGridRipple.AllowUserToResizeRows = false;
+            this.meterDataGridRipple.AutoGenerateColumns = false;
             dataGridViewCellStyle11.BackColor = System.Drawing.Color.FromArgb(233, 238, 244);
             dataGridViewCellStyle11.Font = new System.Drawing.Font("Arial", 9F);
             dataGridViewCellStyle11.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            dataGridViewCellStyle11.Format = "0000";
             this.meterDataGridRipple.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle11;
             this.meterDataGridRipple.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.meterDataGridRipple.BackgroundColor = System.Drawing.Color.White;
@@ -659,21 +660,21 @@ namespace Seltenor
             // 
             // dataGridViewTextBoxColumn12
             // 
-            this.dataGridViewTextBoxColumn12.DataPropertyName = "Ripple";
+            this.dataGridViewTextBoxColumn12.DataPropertyName = "MainReadingDisplay";
             this.dataGridViewTextBoxColumn12.HeaderText = "Ripple";
             this.dataGridViewTextBoxColumn12.Name = "dataGridViewTextBoxColumn12";
             this.dataGridViewTextBoxColumn12.ReadOnly = true;
             // 
             // dataGridViewTextBoxColumn18
             // 
-            this.dataGridViewTextBoxColumn18.DataPropertyName = "VDC";
+            this.dataGridViewTextBoxColumn18.DataPropertyName = "SecondReadingDisplay";
             this.dataGridViewTextBoxColumn18.HeaderText = "VDC";
             this.dataGridViewTextBoxColumn18.Name = "dataGridViewTextBoxColumn18";
             this.dataGridViewTextBoxColumn18.ReadOnly = true;
             // 
             // dataGridViewTextBoxColumn20
             // 
-            this.dataGridViewTextBoxColumn20.DataPropertyName = "DateTime";
+            this.dataGridViewTextBoxColumn20.DataPropertyName = "DT";
             this.dataGridViewTextBoxColumn20.HeaderText = "Date Time";
             this.dataGridViewTextBoxColumn20.Name = "dataGridViewTextBoxColumn20";
             this.dataGridViewTextBoxColumn20.ReadOnly = true;
@@ -760,6 +761,7 @@ namespace Seltenor
             this.meterDataGridVac.AllowUserToDeleteRows = false;
             this.meterDataGridVac.AllowUserToOrderColumns = true;
             this.meterDataGridVac.AllowUserToResizeRows = false;
+            this.meterDataGridVac.AutoGenerateColumns = false;
             dataGridViewCellStyle15.BackColor = System.Drawing.Color.FromArgb(233, 239, 244);
             dataGridViewCellStyle15.Font = new System.Drawing.Font("Arial", 9F);
             dataGridViewCellStyle15.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
@@ -814,21 +816,21 @@ namespace Seltenor
             // 
             // dataGridViewTextBoxColumn29
             // 
-            this.dataGridViewTextBoxColumn29.DataPropertyName = "VAC";
+            this.dataGridViewTextBoxColumn29.DataPropertyName = "MainReadingDisplay";
             this.dataGridViewTextBoxColumn29.HeaderText = "VAC";
             this.dataGridViewTextBoxColumn29.Name = "dataGridViewTextBoxColumn29";
             this.dataGridViewTextBoxColumn29.ReadOnly = true;
             // 
             // dataGridViewTextBoxColumn30
             // 
-            this.dataGridViewTextBoxColumn30.DataPropertyName = "HZ";
+            this.dataGridViewTextBoxColumn30.DataPropertyName = "SecondReadingDisplay";
             this.dataGridViewTextBoxColumn30.HeaderText = "HZ";
             this.dataGridViewTextBoxColumn30.Name = "dataGridViewTextBoxColumn30";
             this.dataGridViewTextBoxColumn30.ReadOnly = true;
             // 
             // dataGridViewTextBoxColumn31
             // 
-            this.dataGridViewTextBoxColumn31.DataPropertyName = "DateTime";
+            this.dataGridViewTextBoxColumn31.DataPropertyName = "DT";
             this.dataGridViewTextBoxColumn31.HeaderText = "Date Time";
             this.dataGridViewTextBoxColumn31.Name = "dataGridViewTextBoxColumn31";
             this.dataGridViewTextBoxColumn31.ReadOnly = true;

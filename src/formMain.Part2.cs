@@ -298,9 +298,10 @@ namespace Seltenor
                     }
 
                     string fileName = SFD.FileName;
-                    // The raw device reply is passed without the Base64 conversion that the
-                    // download path applies. ExportProfilesToCSV decodes it as Base64.
+                    // As on the download path, the reply's block lines are joined into the
+                    // profile's Base64, which ExportProfilesToCSV decodes.
                     string data = KCommon.GetFlukeStringDataFromDevice(Command_GetProfile + info.ProfileIDInDevice);
+                    data = KCommon.ConvertToBase64String(data);
                     CSVHelper.ExportProfilesToCSV(info.DBProfileID, fileName, data);
                     // Opens the folder in Explorer after each successful export.
                     Process.Start(Path.GetDirectoryName(fileName));
@@ -399,14 +400,13 @@ namespace Seltenor
             if (!data.Contains("rror 4:"))
             {
                 SQLiteHelper.AddDmmBattery(ReadDMMBattery(data));
-                // Setting DataSource to null first forces the grid to rebuild its columns from the
+                // Setting DataSource to null first forces the grid to rebuild its rows from the
                 // new table.
                 meterDataGridBattery.DataSource = null;
                 meterDataGridBattery.DataSource = SQLiteHelper.ReturnDmmBattery();
 
-                // Columns 1 and 3 are renamed by position. This depends on the column order in
-                // ReturnDmmBattery's select (ID, DeviceID, DT, Impedance…). Changing that select
-                // shifts which header gets relabelled.
+                // Columns 1 and 3 are the grid's designed impedance and temperature columns; the
+                // headers name the units that ReturnDmmBattery gives them in.
                 meterDataGridBattery.Columns[1].HeaderText = Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)";
                 meterDataGridBattery.Columns[3].HeaderText = (int)Program.TemperatureDispUnit() == 0 ? "Temp(°C)" : "Temp(F)";
             }

@@ -15,8 +15,9 @@ namespace Seltenor.Helper
     public static partial class CSVHelper
     {
         /// <summary>
-        /// Writes one profile's header block from Profiles, then one line per reading decoded from
-        /// the Base64 data. The file is overwritten.
+        /// Writes one profile's header block from Profile_Instrument, then one line per battery
+        /// reading decoded from the Base64 data, then a separator and the profile's block lines,
+        /// which Import reads back. The file is overwritten.
         /// </summary>
         public static void ExportProfilesToCSV(string ProfileID, string fileName, string SBdata)
         {
@@ -25,7 +26,12 @@ namespace Seltenor.Helper
                 return;
             }
             
-            string sql = "select * from Profiles where ProfileID=@pid";
+            // The stored profiles are in Profile_Instrument; its columns are named as the header
+            // block reads them, and ownerID holds the serial of the meter it came from.
+            string sql = "select ProfileID, title as ProfileWName, time_edit as ModifyTime, site_name as sitename, '' as siteaddress, " +
+                "'' as sitelongitude, '' as sitelatitude, device_name as devicename, ownerID as deviceserial, battery_series as batteryserial, " +
+                "battery_num as batterynumber, battery_start_id as batterystartid, battery_type_name as batterytype, capacity " +
+                "from Profile_Instrument where ProfileID=@pid";
             DataTable dataTable = SQLiteHelper.FindDatas(sql, "pid", ProfileID);
             // A missing profile returns an empty table, not null, so Rows[0] throws for an unknown
             // id.
@@ -98,41 +104,39 @@ namespace Seltenor.Helper
                 dataStr.Append(string.Format("{0}", Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
             }
 
-            using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(SBdata)))
+            // SBdata is a whole profile; the readings are the records of its battery segment
+            // (type 0).
+            foreach (Segment segment in ProfileHelper.GetProfile(SBdata, "").Segments)
             {
-                using (BinaryReader binaryReader = new BinaryReader(ms))
+                if (segment.type != "0")
                 {
-                    // Each record is 20 bytes: a 4-byte index, a 4-byte time and three 4-byte
-                    // readings. A partial tail makes ReadInt32 throw at end of stream, and no file
-                    // is written.
-                    while (true)
-                    {
-                        if (binaryReader.BaseStream.Position >= binaryReader.BaseStream.Length)
-                        {
-                            break;
-                        }
+                    continue;
+                }
+                foreach (SegmentValue value in segment.SegmentValues)
+                {
+                    dataStr.Append(value.time.ToString("yyyy-MM-dd HH:mm") + ",");
 
-                        //skip 4 bytes for indexing.
-                        binaryReader.BaseStream.Position += 4;
-                     
-                        DateTime dt = ProfileHelper.CalculateDateFrom1970(binaryReader.ReadInt32());
-                        dataStr.Append(dt.ToString("yyyy-MM-dd HH:mm") + ",");
+                    // The read order is resistance, then voltage, then temperature. The
+                    // columns are written as temperature first, then voltage, so the order
+                    // here and in the header must change together.
+                    ValueReading vr = value.main_reading;
+                    ValueReading vv = value.second_reading;
+                    ValueReading vi = value.third_reading;
 
-                        // The read order is resistance, then voltage, then temperature. The
-                        // columns are written as temperature first, then voltage, so the order
-                        // here and in the header must change together.
-                        ValueReading vr = ProfileHelper.CalculateRawReading(binaryReader.ReadBytes(4));
-                        ValueReading vv = ProfileHelper.CalculateRawReading(binaryReader.ReadBytes(4));
-                        ValueReading vi = ProfileHelper.CalculateRawReading(binaryReader.ReadBytes(4));
-
-                        dataStr.Append(vi.ReadingDisplay + ",");
-                        dataStr.Append(string.Format("{0:0.000}", vv.reading) + ",");
-                        dataStr.Append(string.Format("{0:0.000}", (vv.reading * 1000) / mV) + ",");
-                        dataStr.Append(string.Format("{0}", vr.ReadingDisplay) + "\r\n");
-                    }
-                    binaryReader.Close();
+                    // Temperature and resistance follow the display units of their headers, as in
+                    // the detail grids.
+                    dataStr.Append((Program.TemperatureDispUnit() == TemperatureUnit.F && vi.reading.HasValue
+                        ? KCommon.CalcFFromC(vi.reading.Value).ToString(System.Globalization.CultureInfo.InvariantCulture) : vi.ReadingDisplay) + ",");
+                    dataStr.Append(string.Format("{0:0.000}", vv.reading) + ",");
+                    dataStr.Append(string.Format("{0:0.000}", (vv.reading * 1000) / mV) + ",");
+                    dataStr.Append(string.Format("{0}", !Program.BatteryDispUnitIsOhm() && vr.reading > 0
+                        ? KCommon.CalcSFromOhmo(vr.reading.Value).ToString(System.Globalization.CultureInfo.InvariantCulture) : vr.ReadingDisplay) + "\r\n");
                 }
             }
+
+            // Import takes the profile back from the block lines after this separator.
+            dataStr.Append("<-------------------->\r\n");
+            dataStr.Append(string.Join("\r\n", KCommon.GenerateFlukeBase64StringArray(Convert.FromBase64String(SBdata))) + "\r\n");
 
             // Encoding.Default is the system ANSI code page, so "°" and "Ω" are written in that
             // code page.
@@ -174,18 +178,16 @@ namespace Seltenor.Helper
                     DataRow dr = data.Rows[index];
                     if (index == 0)
                     {
-                        dataStr.Append(Program.RM.GetString("m_030") + ",");
+                        dataStr.Append(Program.RM.GetString("m_106") + ",");
+                        dataStr.Append(Program.RM.GetString("m_065") + ",");
                         dataStr.Append(Program.RM.GetString("m_064") + ",");
-                        dataStr.Append(Program.RM.GetString("m_109") + ",");
-                        dataStr.Append(Program.RM.GetString("m_110") + ",");
-                        dataStr.Append(Program.RM.GetString("m_111") + "\r\n");
+                        dataStr.Append(Program.RM.GetString("m_023") + ",");
+                        dataStr.Append(Program.RM.GetString("m_105") + "\r\n");
                     }
 
                     dataStr.Append(dr["ID"] + ",");
                     dataStr.Append(dr["DeviceID"] + ",");
-                    // ToLocalTime treats a DT of Unspecified kind as UTC, so times shift by the
-                    // local offset.
-                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") + ",");
+                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToString("yyyy-MM-dd HH:mm:ss") + ",");
                     dataStr.Append(dr["MainReadingDisplay"] + ",");
                     dataStr.Append(dr["SecondReadingDisplay"] + "\r\n");
 
@@ -199,16 +201,16 @@ namespace Seltenor.Helper
                     DataRow dr = data.Rows[index];
                     if (index == 0)
                     {
-                        dataStr.Append(Program.RM.GetString("m_030") + ",");
-                        dataStr.Append(Program.RM.GetString("m_064") + ",");
+                        dataStr.Append(Program.RM.GetString("m_106") + ",");
                         dataStr.Append(Program.RM.GetString("m_065") + ",");
-                        dataStr.Append(Program.RM.GetString("m_066") + ",");
-                        dataStr.Append(Program.RM.GetString("m_111") + ",");
-                        dataStr.Append(Program.RM.GetString("m_110") + "\r\n");
+                        dataStr.Append(Program.RM.GetString("m_064") + ",");
+                        dataStr.Append((Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + ",");
+                        dataStr.Append(Program.RM.GetString("m_250") + ",");
+                        dataStr.Append(((int)Program.TemperatureDispUnit() == 0 ? "Temp(°C)" : "Temp(F)") + "\r\n");
                     }
                     dataStr.Append(dr["ID"] + ",");
                     dataStr.Append(dr["DeviceID"] + ",");
-                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") + ",");
+                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToString("yyyy-MM-dd HH:mm:ss") + ",");
                     dataStr.Append(dr["MaintReadingDisplay"] + ",");
                     dataStr.Append(dr["SecondReadingDisplay"] + ",");
                     dataStr.Append(dr["ThirdReadingDisplay"] + "\r\n");
@@ -222,15 +224,16 @@ namespace Seltenor.Helper
                     DataRow dr = data.Rows[index];
                     if (index == 0)
                     {
-                        dataStr.Append(Program.RM.GetString("m_030") + ",");
+                        dataStr.Append(Program.RM.GetString("m_106") + ",");
+                        dataStr.Append(Program.RM.GetString("m_065") + ",");
                         dataStr.Append(Program.RM.GetString("m_064") + ",");
-                        dataStr.Append(Program.RM.GetString("m_111") + ",");
-                        dataStr.Append(Program.RM.GetString("m_110") + "\r\n");
+                        dataStr.Append(Program.RM.GetString("m_179") + ",");
+                        dataStr.Append(Program.RM.GetString("m_228") + "\r\n");
                     }
 
                     dataStr.Append(dr["ID"] + ",");
                     dataStr.Append(dr["DeviceID"] + ",");
-                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") + ",");
+                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToString("yyyy-MM-dd HH:mm:ss") + ",");
                     dataStr.Append(dr["MainReadingDisplay"] + ",");
                     dataStr.Append(dr["SecondReadingDisplay"] + "\r\n");
 
@@ -244,15 +247,16 @@ namespace Seltenor.Helper
                     DataRow dr = data.Rows[index];
                     if (index == 0)
                     {
-                        dataStr.Append(Program.RM.GetString("m_030") + ",");
+                        dataStr.Append(Program.RM.GetString("m_106") + ",");
+                        dataStr.Append(Program.RM.GetString("m_065") + ",");
                         dataStr.Append(Program.RM.GetString("m_064") + ",");
-                        dataStr.Append(Program.RM.GetString("m_111") + ",");
-                        dataStr.Append(Program.RM.GetString("m_110") + "\r\n");
+                        dataStr.Append(Program.RM.GetString("m_225") + ",");
+                        dataStr.Append(Program.RM.GetString("m_104") + "\r\n");
                     }
                     
                     dataStr.Append(dr["ID"] + ",");
                     dataStr.Append(dr["DeviceID"] + ",");
-                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") + ",");
+                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToString("yyyy-MM-dd HH:mm:ss") + ",");
                     dataStr.Append(dr["MainReadingDisplay"] + ",");
                     dataStr.Append(dr["SecondReadingDisplay"] + "\r\n");
 
@@ -266,13 +270,14 @@ namespace Seltenor.Helper
                     DataRow dr = data.Rows[index];
                     if (index == 0)
                     {
-                        dataStr.Append(Program.RM.GetString("m_030") + ",");
+                        dataStr.Append(Program.RM.GetString("m_106") + ",");
+                        dataStr.Append(Program.RM.GetString("m_065") + ",");
                         dataStr.Append(Program.RM.GetString("m_064") + ",");
-                        dataStr.Append(Program.RM.GetString("m_111") + "\r\n");
+                        dataStr.Append(Program.RM.GetString("m_228") + "\r\n");
                     }
                     dataStr.Append(dr["ID"] + ",");
                     dataStr.Append(dr["DeviceID"] + ",");
-                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") + ",");
+                    dataStr.Append(Convert.ToDateTime(dr["DT"]).ToString("yyyy-MM-dd HH:mm:ss") + ",");
                     dataStr.Append(dr["MainReadingDisplay"] + "\r\n");
                     
                     index += 1;
@@ -287,8 +292,8 @@ namespace Seltenor.Helper
         }
 
         /// <summary>
-        /// Exports a stored profile using its ProfileFileData column. The record layout is the same
-        /// as in ExportProfilesToCSV.
+        /// Exports a stored profile using its ProfileFileData column, read as 20-byte records: a
+        /// 4-byte index, a 4-byte time and three 4-byte readings.
         /// </summary>
         public static void ExportrIni(DataTable data, string fileName)
          {

@@ -495,13 +495,29 @@ namespace Seltenor.Helper
             return FindDatas("select ID,DeviceID,DT,AUX,HzDC,MainReadingDisplay,SecondReadingDisplay from DMM_Aux where PC=@id ", "id", 0);
         }
 
+        /// <summary>
+        /// The impedance and temperature display columns are given in the units chosen in the
+        /// settings, as the PC views give them; over-range ("OL") and empty readings stay as they are.
+        /// </summary>
         public static DataTable ReturnDmmBattery()
         {
-            return FindDatas("select ID,DeviceID,DT,Impedance,Voltage,Temperature,MaintReadingDisplay,SecondReadingDisplay,ThirdReadingDisplay from DMM_Battery where PC=@id", "id", 0);
+            DataTable table = FindDatas("select ID,DeviceID,DT,Impedance,Voltage,Temperature,MaintReadingDisplay,SecondReadingDisplay,ThirdReadingDisplay from DMM_Battery where PC=@id", "id", 0);
+            foreach (DataRow row in table.Rows)
+            {
+                if (!Program.BatteryDispUnitIsOhm() && row["Impedance"] != DBNull.Value && !row["MaintReadingDisplay"].ToString().EndsWith("OL"))
+                {
+                    row["MaintReadingDisplay"] = KCommon.CalcSFromOhmo(Convert.ToDouble(row["Impedance"])).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                }
+                if (Program.TemperatureDispUnit() == TemperatureUnit.F && row["Temperature"] != DBNull.Value && !row["ThirdReadingDisplay"].ToString().EndsWith("OL"))
+                {
+                    row["ThirdReadingDisplay"] = KCommon.CalcFFromC(Convert.ToDouble(row["Temperature"])).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                }
+            }
+            return table;
         }
 
         /// <summary>
-        /// Same as ReturnDmmBattery but also returns the PC column.
+        /// ReturnDmmBattery's select with the PC column, and without the unit conversion.
         /// </summary>
         public static DataTable ReturnDmmBatteryCSV()
         {

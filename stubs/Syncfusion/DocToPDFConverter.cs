@@ -52,8 +52,10 @@ namespace Syncfusion.DocToPDFConverter
     internal class PdfLayout
     {
         const double CellPaddingX = 5.4, CellPaddingY = 1.5;
+        /// <summary>Word's default tab stops: every half inch from the paragraph's left edge.</summary>
+        const double TabStop = 36;
 
-        /// <summary>A word, a run of spaces or a picture on a line.</summary>
+        /// <summary>A word, a run of spaces, a tab or a picture on a line.</summary>
         class Piece
         {
             public string Text;
@@ -214,8 +216,9 @@ namespace Syncfusion.DocToPDFConverter
             {
                 if (line.Pieces.Count > 0 && line.Pieces.Sum(p => p.Width) + piece.Width > width && (piece.Text == null || piece.Text.Trim().Length > 0))
                     finish();
-                if (line.Pieces.Count == 0 && piece.Text != null && piece.Text.Trim().Length == 0 && block.Lines.Count > 0)
-                    return;
+                // A tab reaches to the next tab stop.
+                if (piece.Text == "\t")
+                    piece.Width = TabStop - line.Pieces.Sum(p => p.Width) % TabStop;
                 line.Pieces.Add(piece);
             };
 
@@ -238,9 +241,14 @@ namespace Syncfusion.DocToPDFConverter
                 {
                     if (i > 0)
                         finish();
-                    foreach (Match word in Regex.Matches(segments[i], @"\S+|\s+"))
-                        foreach (string part in SplitToWidth(word.Value, font, width))
-                            add(new Piece { Text = part, Font = font, Brush = brush, Width = gfx.MeasureString(part, font).Width });
+                    foreach (Match word in Regex.Matches(segments[i], @"\t|[^\S\t]+|\S+"))
+                    {
+                        if (word.Value == "\t")
+                            add(new Piece { Text = "\t", Font = font, Brush = brush });
+                        else
+                            foreach (string part in SplitToWidth(word.Value, font, width))
+                                add(new Piece { Text = part, Font = font, Brush = brush, Width = gfx.MeasureString(part, font).Width });
+                    }
                 }
             }
             finish();
@@ -279,7 +287,7 @@ namespace Syncfusion.DocToPDFConverter
             {
                 if (piece.Image != null)
                     gfx.DrawImage(piece.Image, x, top + line.Baseline - piece.Height, piece.Width, piece.Height);
-                else
+                else if (piece.Text != "\t")
                     gfx.DrawString(piece.Text, piece.Font, piece.Brush, x, top + line.Baseline);
                 x += piece.Width;
             }

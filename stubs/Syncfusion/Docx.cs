@@ -160,7 +160,13 @@ namespace Syncfusion.DocIO
                     {
                         if (i > 0)
                             run.Append(new W.Break());
-                        run.Append(new W.Text(lines[i]) { Space = SpaceProcessingModeValues.Preserve });
+                        string[] tabbed = lines[i].Split('\t');
+                        for (int t = 0; t < tabbed.Length; t++)
+                        {
+                            if (t > 0)
+                                run.Append(new W.TabChar());
+                            run.Append(new W.Text(tabbed[t]) { Space = SpaceProcessingModeValues.Preserve });
+                        }
                     }
                     result.Append(run);
                 }
@@ -390,6 +396,8 @@ namespace Syncfusion.DocIO
                         text += ((W.Text)child).Text;
                     else if (child is W.Break)
                         text += "\r\n";
+                    else if (child is W.TabChar)
+                        text += "\t";
                     else if (child is W.Drawing)
                         ReadDrawing(main, (W.Drawing)child, paragraph);
                 }

@@ -140,7 +140,7 @@ namespace Xceed.Chart.Utilities
                     foreach (PointF p in points)
                     {
                         RectangleF r = new RectangleF(p.X - w / 2, p.Y - h / 2, w, h);
-                        using (Brush brush = new SolidBrush(ls.Markers.FillEffect.Color))
+                        using (Brush brush = new SolidBrush(ls.Markers.FillEffect.Color.IsEmpty ? ls.LineFillEffect.Color : ls.Markers.FillEffect.Color))
                         {
                             g.FillRectangle(brush, r);
                         }

@@ -240,7 +240,8 @@ namespace Xceed.Chart.Core
     {
         public LineProperties Border { get; } = new LineProperties(1, Color.Black);
 
-        public FillEffect FillEffect { get; } = new FillEffect(Color.White);
+        /// <summary>Fill of the markers; while its colour is empty they take the line's fill.</summary>
+        public FillEffect FillEffect { get; } = new FillEffect(Color.Empty);
 
         public float Height { get; set; } = 2f;
 

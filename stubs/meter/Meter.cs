@@ -222,7 +222,11 @@ namespace MeterStandIn
             }
         }
 
-        /// <summary>Block lines until the first empty line, which ends the transfer.</summary>
+        /// <summary>
+        /// Block lines until the first empty line, which ends the transfer. Each good line is answered
+        /// with the prompt: the firmware upgrade reads the port after every line, and Mono's
+        /// SerialPort.ReadExisting waits until at least one byte has come.
+        /// </summary>
         static void OnReceiveLine(string text)
         {
             if (text.Length == 0)
@@ -244,6 +248,7 @@ namespace MeterStandIn
             }
             received.AddRange(chunk);
             receiveIndex++;
+            Send("=>");
         }
 
         /// <summary>Restart after apbt/dpbt: the boot loader calls "C" until the host speaks.</summary>
@@ -275,7 +280,9 @@ namespace MeterStandIn
             bootWaiting = false;
             if (bootFirmware && text != "g")
             {
+                // Each firmware line is acknowledged, as each block line is in receive mode.
                 firmware.Append(text).Append("\r\n");
+                Send(".");
                 return;
             }
             switch (text)

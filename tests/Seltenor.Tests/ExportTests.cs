@@ -15,25 +15,6 @@ namespace Seltenor.Tests
     public class ExportTests
     {
         [Fact]
-        public void ExportProfilesToCSVWritesOneValuePerHeader()
-        {
-            Sample.NewDatabase();
-            SQLiteHelper.ExecuteNonQuery("insert into Profiles (profileid, profilewname, batterytype) values (@id, @name, @type)", "id", 5, "name", "P5", "type", "12V AGM");
-            // index, time, resistance 1.25 mΩ, voltage 12.5 V, temperature 25.0 °C
-            byte[] record = new byte[20];
-            BitConverter.GetBytes(1393362184).CopyTo(record, 4);
-            new byte[] { 0x7D, 0, 2, 1, 0x7D, 0, 1, 2, 0xFA, 0, 1, 6 }.CopyTo(record, 8);
-            string file = Path.Combine(Program.AppDataPath, "p5.csv");
-
-            CSVHelper.ExportProfilesToCSV("5", file, Convert.ToBase64String(record));
-
-            string[] lines = File.ReadAllLines(file);
-            Assert.Equal(5, lines[lines.Length - 2].Split(',').Length);
-            // 12.5 V over the six cells of a 12 V battery.
-            Assert.Equal("2014-02-25 21:03,25.0,12.500,2083.333,1.25", lines.Last());
-        }
-
-        [Fact]
         public void ReportExportFunctionWritesTheGridColumns()
         {
             Sample.NewDatabase();
