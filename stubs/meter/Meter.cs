@@ -28,6 +28,7 @@ namespace MeterStandIn
         [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
         [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string link);
         [DllImport("libc")] static extern int unlink(string path);
+        [DllImport("libc")] static extern int getppid();
 
         const int O_RDWR = 2, O_NOCTTY = 0x100;
 
@@ -79,6 +80,13 @@ namespace MeterStandIn
                 }
             }
             AppDomain.CurrentDomain.ProcessExit += delegate { unlink(link); };
+            // The stand-in lives as long as whoever started it (a test run, a shell).
+            int parent = getppid();
+            new Thread(() =>
+            {
+                while (getppid() == parent) Thread.Sleep(1000);
+                Environment.Exit(0);
+            }) { IsBackground = true }.Start();
 
             Seed();
             Log("listening on " + link + " (" + slaveName + ")");
