@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -53,7 +54,8 @@ namespace Seltenor.Tests
                 made[1].TemplateValue = TemplateHelper.CreateTemplate("Plant B", "Charger", "AGM 12V", 120, 7, 2, 24, 5);
                 string[] sent = made.Select(c => Text(c.TemplateValue)).ToArray();
                 Assert.Equal(Text(TemplateHelper.DefaultTemplate()), sent[0]);
-                // Upload, up to its closing message, while which the meter's closing prompt comes.
+                // Upload, up to its closing message; the pause stands for that message, while which
+                // the meter's closing prompt comes in.
                 TemplateHelper.UploadTemplateFileToMeter(KCommon.GenerateFlukeBase64StringArray(
                     TemplateHelper.GenerateTemplates(made.Select(c => c.TemplateValue).ToList())));
                 System.Threading.Thread.Sleep(300);
@@ -124,8 +126,8 @@ namespace Seltenor.Tests
                 Assert.Contains(lines, l => l.StartsWith("2026-11-03 09:15,24.0,12.800,") && l.EndsWith(",3.80"));
 
                 // Delete of the first, behind its confirmation.
-                SQLiteHelper.DeleteOneProfileFromTempProfileList(north.ProfileIDInDevice);
                 KCommon.GetFlukeStringDataFromDevice("delprofile " + north.ProfileIDInDevice);
+                SQLiteHelper.DeleteOneProfileFromTempProfileList(north.ProfileIDInDevice);
                 cards.Controls.Remove(north);
                 MeterStandIn.Call(main, "GetProfilesListsFromDevice");
                 Assert.Contains("profile 2 deleted", MeterStandIn.Log);
@@ -138,8 +140,8 @@ namespace Seltenor.Tests
         {
             using (formMain main = NewMainWindow())
             {
-                // Panel and grid, export type, read-back, delete word, count and first row as
-                // the stand-in holds them.
+                // Panel, export type, read-back, delete word, count and first row as the stand-in
+                // holds them.
                 var kinds = new[] {
                     Tuple.Create("Battery", "Battery", (Func<DataTable>)SQLiteHelper.ReturnDmmBattery, "battery", 5, "4.12,12.710,23.1"),
                     Tuple.Create("VDC", "Vdc", (Func<DataTable>)SQLiteHelper.ReturnDmmVdc, "vdc", 4, "13.520"),
@@ -158,7 +160,8 @@ namespace Seltenor.Tests
                     Assert.Equal(kind.Item5, grid.Rows.Count);
                     DataGridViewRow first = grid.Rows[0];
                     Assert.Equal(kind.Item6, string.Join(",", first.Cells.Cast<DataGridViewCell>().Skip(1).Take(designed - 2).Select(c => c.Value)));
-                    Assert.Equal(new DateTime(2026, 12, 1, 10, 0, 0), first.Cells[designed - 1].Value);
+                    // The time as shown, on an alternating row too.
+                    Assert.Equal(new DateTime(2026, 12, 1, 10, 3, 0).ToString(), grid.Rows[1].Cells[designed - 1].FormattedValue);
 
                     // Export, behind its file dialog: a header field over each value.
                     string file = Path.Combine(Program.AppDataPath, kind.Item4 + ".csv");
@@ -213,8 +216,7 @@ namespace Seltenor.Tests
         public void ExportedReadingsKeepTheMetersTimeInAnyTimeZone()
         {
             Sample.NewDatabase();
-            DateTime taken = new DateTime(2026, 12, 1, 10, 0, 0);
-            SQLiteHelper.AddDmmVdc(new System.Collections.Generic.List<DMMVdc> { new DMMVdc { DeviceID = "SN1", DateTime = taken, VDC = 13.52, MainReadingDisplay = "13.520" } });
+            SQLiteHelper.AddDmmVdc(new List<DMMVdc> { new DMMVdc { DeviceID = "SN1", DateTime = new DateTime(2026, 12, 1, 10, 0, 0), VDC = 13.52, MainReadingDisplay = "13.520" } });
             string zone = Environment.GetEnvironmentVariable("TZ");
             Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
             TimeZoneInfo.ClearCachedData();
