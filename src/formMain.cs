@@ -499,10 +499,11 @@ namespace Seltenor
         private void settingsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             FormSetting formsetting = new FormSetting();
-            // The owner label is refreshed only when the settings dialog is confirmed.
+            // The owner label and box are refreshed only when the settings dialog is confirmed.
             if (formsetting.ShowDialog() == DialogResult.OK)
             {
                 labelOwner.Text = Program.RM.GetString("m_154") + Program.FlukeOwnerName;
+                txtPCOwnerOwnerName.Text = Program.FlukeOwnerName;
             }
         }
 
