@@ -374,6 +374,9 @@ namespace Seltenor
         public formMain()
         {
             InitializeComponent();
+            // Mono's DataGridView shows and hides a horizontal scroll bar without end when fill columns come out a pixel too wide; they need none.
+            foreach (DataGridView grid in new[] { dgDABattery, dgDAVdc, dgDAVac, dgDARipple, dgDAAux, dgDAStrip, meterDataGridBattery, meterDataGridVDC, meterDataGridVac, meterDataGridRipple, meterDataGridAux, dgOwner })
+                grid.ScrollBars = ScrollBars.Vertical;
 
             // Leftover temp profile rows from an earlier run would otherwise be mixed into the
             // date list built by GetProfilesListsFromDevice.

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
@@ -94,6 +95,27 @@ namespace Seltenor.Tests
             return e.Handled;
         }
 
+        /// <summary>Whether the pending paints and layouts end within the time, as they do in a window that paints.</summary>
+        static bool PaintsWithin(int milliseconds)
+        {
+            Thread ui = Thread.CurrentThread;
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                new Thread(() => { if (!done.WaitOne(milliseconds)) ui.Abort(); }).Start();
+                try
+                {
+                    Application.DoEvents();
+                    done.Set();
+                    return true;
+                }
+                catch (ThreadAbortException)
+                {
+                    Thread.ResetAbort();
+                    return false;
+                }
+            }
+        }
+
         [Fact]
         public void SiteTreeListsTheStoredProfilesAndTheSortIconFlipsThem()
         {
@@ -127,6 +149,18 @@ namespace Seltenor.Tests
                 Assert.Equal(new[] { 8, 8, 4, 2, 2, 2, 7 }, new[] { "dgDABattery", "dgDADiscVolt", "dgDAVdc", "dgDAVac", "dgDARipple", "dgDAAux", "dgDAStrip" }
                     .Select(g => Get<DataGridView>(main, g).Rows.Count));
                 Assert.Contains("dgDABattery:000,3.80,12.800,24.0,2026-11-03 09:15:00", Shown(main));
+
+                // Discharge Volts, then Strap at a window height where Strap's rows fit only
+                // without a horizontal scroll bar: the window still paints.
+                Get<SuperTabControl>(main, "superTabControlMain").SelectedTabIndex = 1;
+                DataGridView strap = Get<DataGridView>(main, "dgDAStrip");
+                ExpandablePanel discharge = Get<ExpandablePanel>(main, "epPDDischarge");
+                discharge.Expanded = true;
+                Application.DoEvents();
+                main.Height += strap.ColumnHeadersHeight + strap.Rows.Cast<DataGridViewRow>().Sum(r => r.Height) + 4 - (discharge.Height - 20);
+                Application.DoEvents();
+                Get<ExpandablePanel>(main, "epPDStrap").Expanded = true;
+                Assert.True(PaintsWithin(3000), "the window no longer paints");
 
                 ExpandablePanel[] panels = new[] { "epPDBattery", "epPDDischarge", "epPDVdc", "epPDVac", "epPDRipple", "epPDAux", "epPDStrap" }
                     .Select(p => Get<ExpandablePanel>(main, p)).ToArray();
