@@ -20,6 +20,7 @@ namespace Seltenor
         public static string ReportPath = Path.Combine(AppDataPath, "Report");
         public static string ImagePath = Path.Combine(AppDataPath, "Images");
         public static string TargetDataBasePath = Path.Combine(AppDataPath, "Seltenor.db");
+        public static string FontPath = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
         public static string Pdf2PNGTool = Path.Combine(Application.StartupPath, "pdftopng");
 
         public static LogSys log = new LogSys();

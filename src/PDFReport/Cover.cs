@@ -49,7 +49,6 @@ namespace Seltenor.PDFReport
                     // 80) * 0.5 = 257.5pt wide, and the height is scaled by the same factor.
                     image.ScaleToFit((iTextSharp.text.PageSize.A4.Width - 80f) * coverimagesize / 100.0f,
                         (iTextSharp.text.PageSize.A4.Width - 80f) / image.PlainWidth * image.PlainHeight * coverimagesize / 100.0f);
-                    image.ScaleToFitLineWhenOverflow = true;
                     image.HasBorder(iTextSharp.text.Rectangle.NO_BORDER);
                     image.SpacingAfter = 2.0f;
 
@@ -92,7 +91,7 @@ namespace Seltenor.PDFReport
                     table.TotalWidth = iTextSharp.text.PageSize.A4.Width - 100f;
                     table.LockedWidth = true;
                     PdfPCell cell1 = new PdfPCell();
-                    cell1.BorderColor = BaseColor.WHITE;
+                    cell1.BorderColor = BaseColor.White;
                     iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(imagePath);
                     // WidthPercentage 100 makes the image fill the cell width, so the table width
                     // sets the photo size.
@@ -141,7 +140,7 @@ namespace Seltenor.PDFReport
                     // A white bottom border of 10pt adds space under the image without a visible
                     // line.
                     image.BorderWidthBottom = 10.0f;
-                    image.BorderColorBottom = BaseColor.WHITE;
+                    image.BorderColorBottom = BaseColor.White;
                     paragraph.Add(image);
 
                 }

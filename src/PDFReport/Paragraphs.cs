@@ -15,7 +15,7 @@ namespace Seltenor.PDFReport
 
         public static void AddTitle(Document doc,string content)
         {
-            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 22.0f, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 22.0f, iTextSharp.text.Font.BOLD, BaseColor.Black);
             Paragraph p1 = new Paragraph(content, font);
             // Leading is fixed 1pt plus 2x the font size, so a 22pt title gets about 45pt per
             // line.
@@ -27,7 +27,7 @@ namespace Seltenor.PDFReport
 
         public static void AddHeader1(Document doc, string content)
         {
-            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 18.0f, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 18.0f, iTextSharp.text.Font.BOLD, BaseColor.Blue);
             Paragraph p1 = new Paragraph(content, font);
             // A 2pt fixed part plus 1.4x the size gives the headings more room above them than
             // body text gets.
@@ -39,7 +39,7 @@ namespace Seltenor.PDFReport
 
         public static void AddHeader2(Document doc, string content)
         {
-            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 16.0f, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 16.0f, iTextSharp.text.Font.BOLD, BaseColor.Blue);
             Paragraph p1 = new Paragraph(content,font);
             p1.SetLeading(2.0f, 1.4f);
             p1.Alignment = Element.ALIGN_LEFT;
@@ -50,7 +50,7 @@ namespace Seltenor.PDFReport
 
         public static void AddNormal(Document doc, string content)
         {
-            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 14.0f, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(baseFont, 14.0f, iTextSharp.text.Font.NORMAL, BaseColor.Black);
             Paragraph p1 = new Paragraph(content, font);
             // A 14pt body line gets 1 + 1.2*14 = 17.8pt of leading.
             p1.SetLeading(1.0f, 1.2f);

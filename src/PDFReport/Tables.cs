@@ -16,7 +16,7 @@ namespace Seltenor.PDFReport
         {
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_295"));
             PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 2, 3, 4, 2 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
@@ -78,7 +78,7 @@ namespace Seltenor.PDFReport
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_313"));
             // Four columns; each row needs id, MainReadingDisplay, Time and cusnotes.
             PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 4, 2 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
@@ -118,7 +118,7 @@ namespace Seltenor.PDFReport
             // Same four-column layout as the strap table, with a fixed VDC header instead of a
             // unit that follows the setting.
             PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 4, 4 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
@@ -153,7 +153,7 @@ namespace Seltenor.PDFReport
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_300"));
             // Five columns; SecondReadingDisplay fills the Hz column.
             PdfPTable battery_table = new PdfPTable(new float[] { 1, 2,2, 4, 4 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
@@ -193,7 +193,7 @@ namespace Seltenor.PDFReport
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_297"));
             // mVAC comes from MainReadingDisplay and VDC from SecondReadingDisplay, in that order.
             PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 2, 4, 4 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
@@ -232,7 +232,7 @@ namespace Seltenor.PDFReport
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_290"));
             // Same five-column shape and row columns as the ripple table; only the headers differ.
             PdfPTable aux_table = new PdfPTable(new float[] { 1, 2, 2, 4, 4 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
@@ -274,7 +274,7 @@ namespace Seltenor.PDFReport
             // Nine columns: the ID plus T1 to T8. Each row must always add nine cells, so a
             // missing TRn column gets an empty cell to keep the later cells aligned.
             PdfPTable discharge_table = new PdfPTable(new float[] { 1, 2, 2, 2, 2, 2, 2, 2, 2 });
-            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.WHITE);
+            iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
             cell1.HorizontalAlignment = 1;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
