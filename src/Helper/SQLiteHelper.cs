@@ -25,133 +25,182 @@ namespace Seltenor.Helper
         }
 
         /// <summary>
-        /// Sets the connection string and creates whatever tables and seed rows the file lacks, so
-        /// it runs on every start. A file made by the earlier schema is brought up to date: Owners
-        /// gets DeviceName, and TempProfileList, which only holds the list of the current session,
-        /// is rebuilt with its profile columns and text dates.
+        /// Sets the connection string and, for a new file only, creates the schema and seed rows.
+        /// An existing file is opened as is, so later schema changes here never reach it.
         /// </summary>
         public static void CreateDB(string dbPath)
         {
             // dataSource is target database file. BinaryGUID=False makes GUIDs be stored as text,
             // which matches the string comparisons on SegmentGuid.
             connStr = "Data Source=" + dbPath + ";BinaryGUID=False;";
-
-            // Dates are declared TEXT: a DATETIME column comes back as DateTime, whose text no longer
-            // matches the stored 'yyyy-MM-dd' values that the lookups compare with.
-            string sqlcreateTag = "CREATE TABLE IF NOT EXISTS [Tags] ([tag_id] INTEGER PRIMARY KEY AUTOINCREMENT ,[tag_name] NVARCHAR(100)  UNIQUE NULL, [IsBuiltIn] BIT NULL);";
-            string sqlcreateProfile = "CREATE TABLE IF NOT EXISTS [Profile](  [ProfileID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [ProfileName] NVARCHAR(25)  NULL, " +
-                                                              "[ProfileSize] NVARCHAR(50)  NULL, [DeviceID] INTEGER NULL, [DeviceName] NVARCHAR(50)  NULL, " +
-                                                              "[BatterySeries] INTEGER  NULL, [BatteryNumber] INTEGER  NULL, [BatteryStartID] INTEGER NULL, [BatteryType] NVARCHAR(400)  NULL, " +
-                                                              "[Capacity] INTEGER NULL, [SiteName] NVARCHAR(50)  NULL, [SiteLongtitude] NVARCHAR(20)  NULL, [SiteLatitude] NVARCHAR(20) NULL, " +
-                                                              "[SiteAddress] NVARCHAR(100)  NULL, [ProfileFileData] BLOB  NULL, [ProfileFilePath] NVARCHAR(400) NULL, " +
-                                                              "[CreationTime] TEXT  NULL, [ModifyTime] TEXT NULL, [Description] NVARCHAR(400)  NULL ,[IsExternalProfile] [bool] NULL );";
-            string sqlCreateProfiles = "CREATE TABLE IF NOT EXISTS [Profiles] (  [profileid] INTEGER PRIMARY KEY AUTOINCREMENT, [profiletype] TINYINT  DEFAULT 1 NOT NULL, [devicename] NVARCHAR(600)  NULL, [deviceserial] NVARCHAR(600)  NULL, " +
-                                                               "[deviceid] INTEGER  NULL, [flukefirmwarever] NVARCHAR(20)  NULL, [profileversion] TINYINT  NULL, [retalconfileversion] NVARCHAR(20)  NULL, [batteryserial] INTEGER  NULL, [batterynumber] INTEGER  NULL, " +
-                                                               "[batterystartid] INTEGER  NULL, [batterytype] NVARCHAR(400)  NULL, [capacity] SMALLINT  NULL, [sitename] NVARCHAR(600)  NULL, [sitelongitude] NVARCHAR(20)  NULL, [sitelatitude] NVARCHAR(20)  NULL, " +
-                                                               "[siteaddress] NVARCHAR(600)  NULL, [profilewname] NVARCHAR(600)  NULL, [ProfileSize] NVARCHAR(20)  NULL, [creationtime] TEXT  NULL, [modifytime] TEXT  NULL, [profiledata] BLOB, " +
-                                                               "[ProfileFilePath] NVARCHAR(600), [Description] NVARCHAR(400)  NULL ,[IsExternal] [boolean] NULL );";
-
-            string sqlCreateDmmAux = "CREATE TABLE IF NOT EXISTS [DMM_AUX]([ID] INTEGER PRIMARY KEY AUTOINCREMENT, [DeviceID] NVARCHAR(25)   NULL, [PC] BIT NULL, [DT] datetime   NULL, [AUX] decimal(10,3) NULL, [HzDC] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)   NULL, [SecondReadingDisplay] NVARCHAR(100)   NULL);";
-
-            string sqlCreateDmmBattery = "CREATE TABLE IF NOT EXISTS [DMM_Battery] ([ID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [DeviceID] NVARCHAR(25)  NULL, [PC] BIT NULL, [DT] datetime  NULL, [Impedance] decimal(10,3) NULL, [Voltage] decimal(10,3) NULL, [Temperature] decimal(10,3) NULL, [MaintReadingDisplay] NVARCHAR(100)  NULL, [SecondReadingDisplay] NVARCHAR(100)  NULL, [ThirdReadingDisplay] NVARCHAR(100)  NULL);";
-
-            string sqlCreateDmmRipple = "CREATE TABLE IF NOT EXISTS [DMM_Ripple] ([ID] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, [DeviceID] NVARCHAR(25)   NULL, [PC] BIT NULL, [DT] datetime   NULL, [Ripple] decimal(10,3) NULL, [VDC] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)   NULL, [SecondReadingDisplay] NVARCHAR(100)   NULL);";
-
-            string sqlCreateDmmVAC = "CREATE TABLE IF NOT EXISTS [DMM_VAC] ([ID] INTEGER PRIMARY KEY AUTOINCREMENT, [DeviceID] NVARCHAR(25)   NULL, [PC] BIT NULL, [DT] datetime   NULL, [VAC] decimal(10,3) NULL, [Hz] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)   NULL, [SecondReadingDisplay] NVARCHAR(100)   NULL);";
-
-            string sqlCreateDmmVDC = "CREATE TABLE IF NOT EXISTS [DMM_VDC] ([ID] INTEGER PRIMARY KEY AUTOINCREMENT , [DeviceID] NVARCHAR(25)  NULL, [PC] BIT NULL, [DT] datetime  NULL, [VDC] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)  NULL);";
-            string sqlCreateDBTable = "CREATE TABLE IF NOT EXISTS [dbTables] ([id] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [itemType] INTEGER DEFAULT 0, [itemName] nvarchar(50)  NULL);";
-            string sqlMarkProfiles = "CREATE TABLE IF NOT EXISTS [MarkProfiles] ([markid] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [tablename] nvchar(20)  NULL, [tableid] bigint  NULL, [tagid] int NULL, [markcomment] nvarchar(600)  NULL );";
-
-            string sqlCreateAssetList = "CREATE TABLE IF NOT EXISTS [AssetList] ([AssetID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [AssetOwner] NVARCHAR(250)  NULL);";
-            string sqlCreateTempProfileList = "CREATE TABLE IF NOT EXISTS [TempProfileList] ([AutoID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [ID] INTEGER NULL, " +
-                                                                "[ProfileWName] NVARCHAR(100) NULL, [ProfileSize] NVARCHAR(50) NULL, " +
-                                                                "[ModifyDate] TEXT NULL, [ModifyTime] TEXT NULL, " +
-                                                                "[isExtraTag] BIT NULL, [Rev] NVARCHAR(10) NULL, [DBPID] NVARCHAR(10) NULL, " +
-                                                                "[CreationTime] TEXT NULL, [capacity] INTEGER NULL, [batterytype] TEXT NULL, [batterynumber] INTEGER NULL, [batterystartid] INTEGER NULL, " +
-                                                                "[batteryserial] INTEGER NULL, [deviceid] INTEGER NULL, [devicename] TEXT NULL, [sitename] TEXT NULL);";
-
-            string sqlCreateOwners = "CREATE TABLE IF NOT EXISTS [Owners] ([OwnerID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL , [FlukeOwner] text, [FlukeDeviceSerial] text, [DeviceName] text)";
-            string sqlCreateConnectionHistory = "CREATE TABLE IF NOT EXISTS [ConnectionHistory] ([id] INTEGER PRIMARY KEY AUTOINCREMENT, [deviceid] TEXT, [connectiondate] TEXT);";
-
-            // The profiles read from the meter: one row per profile, one per segment and one per
-            // reading, joined on ProfileID and SegmentGuid.
-            string sqlCreateProfileInstrument = "CREATE TABLE IF NOT EXISTS [Profile_Instrument] ([ProfileID] TEXT, [ownerID] TEXT, [title] TEXT, [magic_number] TEXT, [version] TEXT, [signature] TEXT, " +
-                                                                "[time_create] TEXT, [time_edit] TEXT, [site_name] TEXT, [device_name] TEXT, [battery_type_name] TEXT, [device_id] TEXT, [battery_series] TEXT, " +
-                                                                "[battery_num] INTEGER, [battery_start_id] INTEGER, [vdc_num] INTEGER, [vac_num] INTEGER, [ripple_num] INTEGER, [aux_num] INTEGER, " +
-                                                                "[capacity] TEXT, [checksum] TEXT, [custom1] TEXT, [custom2] TEXT, [custom3] TEXT, [custom4] TEXT, [custom5] TEXT);";
-            string sqlCreateProfileSegment = "CREATE TABLE IF NOT EXISTS [ProfileSegment_Instrument] ([SegmentGuid] TEXT, [ProfileID] TEXT, [Type] INTEGER, [Number] INTEGER, [ReadingLength] INTEGER, [ReadingChannel] INTEGER);";
-            string sqlCreateProfileSegmentValue = "CREATE TABLE IF NOT EXISTS [ProfileSegmentValue_Instrument] ([readingid] INTEGER PRIMARY KEY AUTOINCREMENT, [SegmentGuid] TEXT, [Time] TEXT, " +
-                                                                "[MainReading] REAL, [MainReadingOffset] INTEGER, [MainReadingUnit] TEXT, [MainReadingDisplay] TEXT, " +
-                                                                "[SecondReading] REAL, [SecondReadingOffset] INTEGER, [SecondReadingUnit] TEXT, [SecondReadingDisplay] TEXT, " +
-                                                                "[ThirdReading] REAL, [ThirdReadingOffset] INTEGER, [ThirdReadingUnit] TEXT, [ThirdReadingDisplay] TEXT, [tid] TEXT, [cusnotes] TEXT);";
-            string sqlCreateThresholdInfo = "CREATE TABLE IF NOT EXISTS [Threshold_Info] ([id] INTEGER PRIMARY KEY AUTOINCREMENT, [ThresholdID] TEXT, [valid] INTEGER, [imp_warning] INTEGER, [imp_fail] INTEGER, " +
-                                                                "[imp_validLowLimit] INTEGER, [imp_ref] REAL, [imp_lower] REAL, [volt_lower] REAL, [temp_warn] REAL, [temp_fail] REAL, [notes] TEXT);";
-            string sqlCreateThresholdSyncInfo = "CREATE TABLE IF NOT EXISTS [Threshold_SyncInfo] ([id] INTEGER PRIMARY KEY AUTOINCREMENT);";
-            string sqlCreateMomProfileFileInfo = "CREATE TABLE IF NOT EXISTS [MomProfileFileInfo] ([ID] INTEGER, [ProfileFileData] TEXT, [ProfileWName] TEXT, [MemLine] TEXT, [ModifyDate] TEXT, [ModifyTime] TEXT, [isExtraTag] BIT, [ProfileSize] TEXT);";
-
-            // Built-in tags use fixed ids 1–9 with IsBuiltIn=1. Explicit ids keep them stable,
-            // and AUTOINCREMENT continues after them. OR IGNORE skips rows already there.
-            string sqlBattPositions = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn) VALUES(1,'Position',1)";
-            string sqlBattNegatives = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(2,'Negative',1)";
-            string sqlBattPositives = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(3,'Positive',1)";
-            string sqlBattJars = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(4,'Jar',1)";
-            string sqlBattLocations = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(5,'Location',1)";
-            string sqlBattManufacturers = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(6,'Manufacturer',1)";
-            string sqlBattRanges = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(7,'Range',1)";
-            string sqlBattSerials = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(8,'Serial',1)";
-            string sqlBattStrings = "INSERT OR IGNORE INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(9,'String',1)";
-
-            // dbTables maps itemType codes to table names: 0–4 are the DMM tables, and 10 and
-            // 11 are the profile tables.
-            string sqlDMMAux = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(1,0,'DMM_AUX')";
-            string sqlDMMBat = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(2,1,'DMM_Battery')";
-            string sqlDMMRip = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(3,2,'DMM_Ripple')";
-            string sqlDMMVAC = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(4,3,'DMM_VAC')";
-            string sqlDMMVDC = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(5,4,'DMM_VDC')";
-            string sqlProfile = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(6,10,'Profile')";
-            string sqlProfiles = "INSERT OR IGNORE INTO dbTables(id,itemType,itemName) VALUES(7,11,'Profiles')";
-
-            using (SQLiteConnection conn = new SQLiteConnection(connStr))
+            // The checks must run in this order: the schema is created only when the file is
+            // absent, and SQLite creates the file on Open below.
+            if (!File.Exists(dbPath))
             {
-                conn.Open();
-                // One transaction, so a failure part way leaves the file as it was.
-                using (SQLiteTransaction transaction = conn.BeginTransaction())
-                using (SQLiteCommand cmd = new SQLiteCommand(conn))
+                // Dates are declared TEXT: a DATETIME column comes back as DateTime, whose text no
+                // longer matches the stored 'yyyy-MM-dd' values that the lookups compare with.
+                string sqlcreateTag = "CREATE TABLE [Tags] ([tag_id] INTEGER PRIMARY KEY AUTOINCREMENT ,[tag_name] NVARCHAR(100)  UNIQUE NULL, [IsBuiltIn] BIT NULL);";
+                string sqlcreateProfile = "CREATE TABLE [Profile](  [ProfileID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [ProfileName] NVARCHAR(25)  NULL, " +
+                                                                  "[ProfileSize] NVARCHAR(50)  NULL, [DeviceID] INTEGER NULL, [DeviceName] NVARCHAR(50)  NULL, " +
+                                                                  "[BatterySeries] INTEGER  NULL, [BatteryNumber] INTEGER  NULL, [BatteryStartID] INTEGER NULL, [BatteryType] NVARCHAR(400)  NULL, " +
+                                                                  "[Capacity] INTEGER NULL, [SiteName] NVARCHAR(50)  NULL, [SiteLongtitude] NVARCHAR(20)  NULL, [SiteLatitude] NVARCHAR(20) NULL, " +
+                                                                  "[SiteAddress] NVARCHAR(100)  NULL, [ProfileFileData] BLOB  NULL, [ProfileFilePath] NVARCHAR(400) NULL, " +
+                                                                  "[CreationTime] TEXT  NULL, [ModifyTime] TEXT NULL, [Description] NVARCHAR(400)  NULL ,[IsExternalProfile] [bool] NULL );";
+                string sqlCreateProfiles = "CREATE TABLE [Profiles] (  [profileid] INTEGER PRIMARY KEY AUTOINCREMENT, [profiletype] TINYINT  DEFAULT 1 NOT NULL, [devicename] NVARCHAR(600)  NULL, [deviceserial] NVARCHAR(600)  NULL, " +
+                                                                   "[deviceid] INTEGER  NULL, [flukefirmwarever] NVARCHAR(20)  NULL, [profileversion] TINYINT  NULL, [retalconfileversion] NVARCHAR(20)  NULL, [batteryserial] INTEGER  NULL, [batterynumber] INTEGER  NULL, " +
+                                                                   "[batterystartid] INTEGER  NULL, [batterytype] NVARCHAR(400)  NULL, [capacity] SMALLINT  NULL, [sitename] NVARCHAR(600)  NULL, [sitelongitude] NVARCHAR(20)  NULL, [sitelatitude] NVARCHAR(20)  NULL, " +
+                                                                   "[siteaddress] NVARCHAR(600)  NULL, [profilewname] NVARCHAR(600)  NULL, [ProfileSize] NVARCHAR(20)  NULL, [creationtime] TEXT  NULL, [modifytime] TEXT  NULL, [profiledata] BLOB, " +
+                                                                   "[ProfileFilePath] NVARCHAR(600), [Description] NVARCHAR(400)  NULL ,[IsExternal] [boolean] NULL );";
+
+                string sqlCreateDmmAux = "CREATE TABLE [DMM_AUX]([ID] INTEGER PRIMARY KEY AUTOINCREMENT, [DeviceID] NVARCHAR(25)   NULL, [PC] BIT NULL, [DT] datetime   NULL, [AUX] decimal(10,3) NULL, [HzDC] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)   NULL, [SecondReadingDisplay] NVARCHAR(100)   NULL);";
+
+                string sqlCreateDmmBattery = "CREATE TABLE [DMM_Battery] ([ID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [DeviceID] NVARCHAR(25)  NULL, [PC] BIT NULL, [DT] datetime  NULL, [Impedance] decimal(10,3) NULL, [Voltage] decimal(10,3) NULL, [Temperature] decimal(10,3) NULL, [MaintReadingDisplay] NVARCHAR(100)  NULL, [SecondReadingDisplay] NVARCHAR(100)  NULL, [ThirdReadingDisplay] NVARCHAR(100)  NULL);";
+
+                string sqlCreateDmmRipple = "CREATE TABLE [DMM_Ripple] ([ID] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, [DeviceID] NVARCHAR(25)   NULL, [PC] BIT NULL, [DT] datetime   NULL, [Ripple] decimal(10,3) NULL, [VDC] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)   NULL, [SecondReadingDisplay] NVARCHAR(100)   NULL);";
+
+                string sqlCreateDmmVAC = "CREATE TABLE [DMM_VAC] ([ID] INTEGER PRIMARY KEY AUTOINCREMENT, [DeviceID] NVARCHAR(25)   NULL, [PC] BIT NULL, [DT] datetime   NULL, [VAC] decimal(10,3) NULL, [Hz] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)   NULL, [SecondReadingDisplay] NVARCHAR(100)   NULL);";
+
+                string sqlCreateDmmVDC = "CREATE TABLE [DMM_VDC] ([ID] INTEGER PRIMARY KEY AUTOINCREMENT , [DeviceID] NVARCHAR(25)  NULL, [PC] BIT NULL, [DT] datetime  NULL, [VDC] decimal(10,3) NULL, [MainReadingDisplay] NVARCHAR(100)  NULL);";
+                string sqlCreateDBTable = "CREATE TABLE [dbTables] ([id] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [itemType] INTEGER DEFAULT 0, [itemName] nvarchar(50)  NULL);";
+                string sqlMarkProfiles = "CREATE TABLE [MarkProfiles] ([markid] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [tablename] nvchar(20)  NULL, [tableid] bigint  NULL, [tagid] int NULL, [markcomment] nvarchar(600)  NULL );";
+
+                string sqlCreateAssetList = "CREATE TABLE [AssetList] ([AssetID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [AssetOwner] NVARCHAR(250)  NULL);";
+                string sqlCreateTempProfileList = "CREATE TABLE [TempProfileList] ([AutoID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [ID] INTEGER NULL, " +
+                                                                    "[ProfileWName] NVARCHAR(100) NULL, [ProfileSize] NVARCHAR(50) NULL, " +
+                                                                    "[ModifyDate] TEXT NULL, [ModifyTime] TEXT NULL, " +
+                                                                    "[isExtraTag] BIT NULL, [Rev] NVARCHAR(10) NULL, [DBPID] NVARCHAR(10) NULL, " +
+                                                                    "[CreationTime] TEXT NULL, [capacity] INTEGER NULL, [batterytype] TEXT NULL, [batterynumber] INTEGER NULL, [batterystartid] INTEGER NULL, " +
+                                                                    "[batteryserial] INTEGER NULL, [deviceid] INTEGER NULL, [devicename] TEXT NULL, [sitename] TEXT NULL);";
+
+                string sqlCreateOwners = "CREATE TABLE [Owners] ([OwnerID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL , [FlukeOwner] text, [FlukeDeviceSerial] text, [DeviceName] text)";
+
+                string sqlCreateConnectionHistory = "CREATE TABLE [ConnectionHistory] ([id] INTEGER PRIMARY KEY AUTOINCREMENT, [deviceid] TEXT, [connectiondate] TEXT);";
+
+                // The profiles read from the meter: one row per profile, one per segment and one per
+                // reading, joined on ProfileID and SegmentGuid.
+                string sqlCreateProfileInstrument = "CREATE TABLE [Profile_Instrument] ([ProfileID] TEXT, [ownerID] TEXT, [title] TEXT, [magic_number] TEXT, [version] TEXT, [signature] TEXT, " +
+                                                                    "[time_create] TEXT, [time_edit] TEXT, [site_name] TEXT, [device_name] TEXT, [battery_type_name] TEXT, [device_id] TEXT, [battery_series] TEXT, " +
+                                                                    "[battery_num] INTEGER, [battery_start_id] INTEGER, [vdc_num] INTEGER, [vac_num] INTEGER, [ripple_num] INTEGER, [aux_num] INTEGER, " +
+                                                                    "[capacity] TEXT, [checksum] TEXT, [custom1] TEXT, [custom2] TEXT, [custom3] TEXT, [custom4] TEXT, [custom5] TEXT);";
+                string sqlCreateProfileSegment = "CREATE TABLE [ProfileSegment_Instrument] ([SegmentGuid] TEXT, [ProfileID] TEXT, [Type] INTEGER, [Number] INTEGER, [ReadingLength] INTEGER, [ReadingChannel] INTEGER);";
+                string sqlCreateProfileSegmentValue = "CREATE TABLE [ProfileSegmentValue_Instrument] ([readingid] INTEGER PRIMARY KEY AUTOINCREMENT, [SegmentGuid] TEXT, [Time] TEXT, " +
+                                                                    "[MainReading] REAL, [MainReadingOffset] INTEGER, [MainReadingUnit] TEXT, [MainReadingDisplay] TEXT, " +
+                                                                    "[SecondReading] REAL, [SecondReadingOffset] INTEGER, [SecondReadingUnit] TEXT, [SecondReadingDisplay] TEXT, " +
+                                                                    "[ThirdReading] REAL, [ThirdReadingOffset] INTEGER, [ThirdReadingUnit] TEXT, [ThirdReadingDisplay] TEXT, [tid] TEXT, [cusnotes] TEXT);";
+                string sqlCreateThresholdInfo = "CREATE TABLE [Threshold_Info] ([id] INTEGER PRIMARY KEY AUTOINCREMENT, [ThresholdID] TEXT, [valid] INTEGER, [imp_warning] INTEGER, [imp_fail] INTEGER, " +
+                                                                    "[imp_validLowLimit] INTEGER, [imp_ref] REAL, [imp_lower] REAL, [volt_lower] REAL, [temp_warn] REAL, [temp_fail] REAL, [notes] TEXT);";
+                string sqlCreateThresholdSyncInfo = "CREATE TABLE [Threshold_SyncInfo] ([id] INTEGER PRIMARY KEY AUTOINCREMENT);";
+                string sqlCreateMomProfileFileInfo = "CREATE TABLE [MomProfileFileInfo] ([ID] INTEGER, [ProfileFileData] TEXT, [ProfileWName] TEXT, [MemLine] TEXT, [ModifyDate] TEXT, [ModifyTime] TEXT, [isExtraTag] BIT, [ProfileSize] TEXT);";
+
+                // Built-in tags use fixed ids 1–9 with IsBuiltIn=1. Explicit ids keep them stable,
+                // and AUTOINCREMENT continues after them.
+                string sqlBattPositions = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn) VALUES(1,'Position',1)";
+                string sqlBattNegatives = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(2,'Negative',1)";
+                string sqlBattPositives = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(3,'Positive',1)";
+                string sqlBattJars = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(4,'Jar',1)";
+                string sqlBattLocations = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(5,'Location',1)";
+                string sqlBattManufacturers = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(6,'Manufacturer',1)";
+                string sqlBattRanges = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(7,'Range',1)";
+                string sqlBattSerials = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(8,'Serial',1)";
+                string sqlBattStrings = "INSERT INTO Tags(tag_id,tag_name,IsBuiltIn)  VALUES(9,'String',1)";
+
+                // dbTables maps itemType codes to table names: 0–4 are the DMM tables, and 10 and
+                // 11 are the profile tables.
+                string sqlDMMAux = "INSERT INTO dbTables(id,itemType,itemName) VALUES(1,0,'DMM_AUX')";
+                string sqlDMMBat = "INSERT INTO dbTables(id,itemType,itemName) VALUES(2,1,'DMM_Battery')";
+                string sqlDMMRip = "INSERT INTO dbTables(id,itemType,itemName) VALUES(3,2,'DMM_Ripple')";
+                string sqlDMMVAC = "INSERT INTO dbTables(id,itemType,itemName) VALUES(4,3,'DMM_VAC')";
+                string sqlDMMVDC = "INSERT INTO dbTables(id,itemType,itemName) VALUES(5,4,'DMM_VDC')";
+                string sqlProfile = "INSERT INTO dbTables(id,itemType,itemName) VALUES(6,10,'Profile')";
+                string sqlProfiles = "INSERT INTO dbTables(id,itemType,itemName) VALUES(7,11,'Profiles')";
+
+                // These statements run without a transaction. A failure partway leaves a partly
+                // built database file, and the File.Exists check above then skips creation on the
+                // next run.
+                using (SQLiteConnection conn = new SQLiteConnection(connStr))
                 {
-                    cmd.Transaction = transaction;
-                    // A TempProfileList without CreationTime was made by the earlier schema. It is
-                    // dropped here and made again below.
-                    cmd.CommandText = "select count(*) from pragma_table_info('TempProfileList') where name='CreationTime'";
-                    if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
+                    conn.Open();
+                    using (SQLiteCommand cmd = new SQLiteCommand(conn))
                     {
-                        cmd.CommandText = "DROP TABLE IF EXISTS [TempProfileList]";
+                        cmd.CommandText = sqlcreateTag;
                         cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlcreateProfile;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateProfiles;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateDmmAux;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateDmmBattery;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateDmmRipple;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateDmmVAC;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateDmmVDC;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateDBTable;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlMarkProfiles;
+                        cmd.ExecuteNonQuery();
+	                    cmd.CommandText = sqlCreateAssetList;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateTempProfileList;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateOwners;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateConnectionHistory;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateProfileInstrument;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateProfileSegment;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateProfileSegmentValue;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateThresholdInfo;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateThresholdSyncInfo;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlCreateMomProfileFileInfo;
+                        cmd.ExecuteNonQuery();
+
+                        cmd.CommandText = sqlBattPositions;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattNegatives;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattPositives;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattJars;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattLocations;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattManufacturers;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattRanges;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattSerials;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlBattStrings;
+                        cmd.ExecuteNonQuery();
+
+                        cmd.CommandText = sqlDMMAux;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlDMMBat;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlDMMRip;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlDMMVAC;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlDMMVDC;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlProfile;
+                        cmd.ExecuteNonQuery();
+                        cmd.CommandText = sqlProfiles;
+                        cmd.ExecuteNonQuery();
+                        cmd.Dispose();
                     }
 
-                    foreach (string sql in new string[] { sqlcreateTag, sqlcreateProfile, sqlCreateProfiles, sqlCreateDmmAux, sqlCreateDmmBattery,
-                        sqlCreateDmmRipple, sqlCreateDmmVAC, sqlCreateDmmVDC, sqlCreateDBTable, sqlMarkProfiles, sqlCreateAssetList,
-                        sqlCreateTempProfileList, sqlCreateOwners, sqlCreateConnectionHistory, sqlCreateProfileInstrument, sqlCreateProfileSegment,
-                        sqlCreateProfileSegmentValue, sqlCreateThresholdInfo, sqlCreateThresholdSyncInfo, sqlCreateMomProfileFileInfo,
-                        sqlBattPositions, sqlBattNegatives, sqlBattPositives, sqlBattJars, sqlBattLocations, sqlBattManufacturers, sqlBattRanges,
-                        sqlBattSerials, sqlBattStrings, sqlDMMAux, sqlDMMBat, sqlDMMRip, sqlDMMVAC, sqlDMMVDC, sqlProfile, sqlProfiles })
-                    {
-                        cmd.CommandText = sql;
-                        cmd.ExecuteNonQuery();
-                    }
-
-                    // Owners made by the earlier schema has no DeviceName.
-                    cmd.CommandText = "select count(*) from pragma_table_info('Owners') where name='DeviceName'";
-                    if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
-                    {
-                        cmd.CommandText = "ALTER TABLE [Owners] ADD COLUMN [DeviceName] text";
-                        cmd.ExecuteNonQuery();
-                    }
-
-                    transaction.Commit();
+                    conn.Close();
                 }
-
-                conn.Close();
             }
         }
 

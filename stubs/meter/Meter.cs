@@ -11,6 +11,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
+using Mono.Unix;
+using Mono.Unix.Native;
 
 namespace MeterStandIn
 {
@@ -80,6 +82,13 @@ namespace MeterStandIn
                 }
             }
             AppDomain.CurrentDomain.ProcessExit += delegate { unlink(link); };
+            // Ended with kill or Ctrl-C, it exits the same way and so removes its link, as an
+            // unplugged meter's port goes.
+            new Thread(() =>
+            {
+                UnixSignal.WaitAny(new[] { new UnixSignal(Signum.SIGTERM), new UnixSignal(Signum.SIGINT) });
+                Environment.Exit(0);
+            }) { IsBackground = true }.Start();
             // The stand-in lives as long as whoever started it (a test run, a shell).
             int parent = getppid();
             new Thread(() =>

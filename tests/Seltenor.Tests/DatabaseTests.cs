@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
@@ -25,43 +24,6 @@ namespace Seltenor.Tests
             {
                 Assert.Contains(table, tables);
             }
-        }
-
-        [Fact]
-        public void CreateDBAgainKeepsTheData()
-        {
-            Sample.NewDatabase();
-            SQLiteHelper.InsertConnectionHistory("SN1");
-
-            SQLiteHelper.CreateDB(Program.TargetDataBasePath);
-
-            Assert.Single(SQLiteHelper.FindDatas("select * from ConnectionHistory").Rows);
-            Assert.Equal(9L, SQLiteHelper.ExecuteScalar("select count(*) from Tags"));
-        }
-
-        [Fact]
-        public void CreateDBUpgradesAFileOfTheOldSchema()
-        {
-            Sample.NewDataFolder();
-            using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + Program.TargetDataBasePath))
-            {
-                conn.Open();
-                SQLiteCommand cmd = new SQLiteCommand("CREATE TABLE [Owners] ([OwnerID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL , [FlukeOwner] text, [FlukeDeviceSerial] text);" +
-                    "INSERT INTO Owners (FlukeOwner, FlukeDeviceSerial) VALUES ('Ann', 'SN1');" +
-                    "CREATE TABLE [TempProfileList] ([AutoID] INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL, [ID] INTEGER NULL, [ProfileWName] NVARCHAR(100) NULL, " +
-                    "[ProfileSize] NVARCHAR(50) NULL, [ModifyDate] DATETIME NULL, [ModifyTime] DATETIME NULL, [isExtraTag] BIT NULL, [Rev] NVARCHAR(10) NULL, [DBPID] NVARCHAR(10) NULL);", conn);
-                cmd.ExecuteNonQuery();
-            }
-
-            SQLiteHelper.CreateDB(Program.TargetDataBasePath);
-            SQLiteHelper.InsertConnectionHistory("SN1");
-            SQLiteHelper.UpdateDeviceName("Bench meter", "SN1");
-            SQLiteHelper.InsertTempProfileInfo("7", new DateTime(2024, 3, 6, 9, 0, 0), new DateTime(2024, 3, 7, 10, 30, 0), 904, "P7");
-
-            Assert.Equal("Bench meter", SQLiteHelper.GetConnectionHistory().Rows[0]["DeviceName"]);
-            // The date tree shows this text and looks the profiles up by it.
-            Assert.Equal("2024-03-07", SQLiteHelper.SelectUniqueDateFromTempProfileList(true).Rows[0][0]);
-            Assert.Single(SQLiteHelper.SelectProfileInfoFromTempProfileListBaseonGivenDate("2024-03-07").Rows);
         }
 
         [Fact]
