@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Text;
 using Seltenor.DB;
 using Seltenor.Helper;
@@ -10,31 +11,12 @@ using Xunit;
 namespace Seltenor.Tests
 {
     /// <summary>
-    /// The sample profile of src/formMain.Designer.cs as the meter sends it, and the temp folders
-    /// the tests point Program at.
+    /// The sample profile that src/formMain.Designer.cs carries, as the meter sends it, and the
+    /// temp folders the tests point Program at.
     /// </summary>
     static class Sample
     {
-        public static readonly string[] Lines = {
-            "00IfUAATI0MDA2MjAwNzE3NDIzMzM1MzIzNDMzMyAwMi8yNS8xNCAyMTowMyBjcmVh9B",
-            "01dGVkIGludGVybmFsbHkAAAAAAAAIBQ1T6A0NU1VubmFtZWQgc2l0ZQAAAABVUFMA08",
-            "02AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAEBIAAUFBQUZAAAAAAAAAAwGAAADF",
-            "03AwAUAAwCAAAKBQ1TBgABAuwagQQKBQ1TBgABAuwagQQLBQ1TBgABAuwagQQMBQ1T5C",
-            "04BgABAuwagQT7Bg1TBgABAu4agQT9Bg1TBgABAu4agQT9Bg1TBgABAu4agQT4Cg1T1C",
-            "05BgABAvAagQT5Cg1TBgABAvAagQT6Cg1TBgABAvAagQQaCw1TBwABAvAagQQbCw1TC7",
-            "06BwABAvAagQQcCw1TBwABAvAagQQeCw1TBwABAvAagQQtCw1TBwABAvAagQQAAAAAED",
-            "07AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAF8",
-            "08AAAAAAAAAAABACAACAEAADALDVMCAAMCMQsNUwEAAwIyCw1TAQADAjMLDVMBAAMC42",
-            "09AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAF6",
-            "0AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAF5",
-            "0BAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAF4",
-            "0CAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAF3",
-            "0DAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAEABQADAIAAGsLDVMVAAECDE",
-            "0EAgABAm0LDVMVAAECAgABAm0LDVMVAAECAgABAm4LDVMVAAECAgABAm8LDVMVAAEC1A",
-            "0FAgABAnALDVMVAAECAgABAnELDVMVAAECAgABAnILDVMVAAECAgABAgAAAAAAAAAA00",
-            "10AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAEF",
-            "11AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAEE",
-            "12AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA==ED" };
+        public static readonly string[] Lines = (string[])MeterStandIn.Call(FormatterServices.GetUninitializedObject(typeof(formMain)), "testProfileDataBase64Array");
 
         /// <summary>
         /// Block lines as a meter reply: CRLF line ends and the closing prompt.
