@@ -53,6 +53,10 @@ namespace Seltenor.Tests
                 form.Close();
             }
             Assert.Equal(firmware, File.ReadAllText(Path.Combine(MeterStandIn.StateFolder, "firmware-main")));
+            // The meter's answers to the upgrade's last commands come in after it ends; they are
+            // let in before the next request, so they are not taken as its reply.
+            for (string seen = null; seen != Program.latestReading; Thread.Sleep(500))
+                seen = Program.latestReading;
             Assert.Contains("\tUnnamed site\r\n", KCommon.GetFlukeStringDataFromDevice("listprofile"));
         }
     }
