@@ -47,6 +47,13 @@ namespace Seltenor
             Init();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As the framework's own exception dialog does, an error in a handler is shown and the
+            // program goes on; here it is also logged. (Opening a folder, for one, fails under Mono.)
+            Application.ThreadException += delegate (object sender, ThreadExceptionEventArgs e)
+            {
+                log.WriteException(e.Exception.ToString());
+                MessageBox.Show(e.Exception.Message);
+            };
             Application.Run(new formMain());
         }
 
