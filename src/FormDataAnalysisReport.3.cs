@@ -186,9 +186,8 @@ namespace Seltenor
             {
                 chart.Axis(StandardAxis.PrimaryX).Labels.Add(this.tblDisCharge.Rows[i]["ID"]);
 
-                // A DBNull cell is skipped without adding a point, while the ID label is still
-                // added. A round with gaps ends up with fewer points than labels, so later points
-                // sit under earlier battery IDs.
+                // A DBNull cell is charted as 0.0, as the strap chart does, so each round keeps
+                // one point per ID label and the points stay under their own battery IDs.
                 if (chkRound1.Checked)
                 {
                     if (this.tblDisCharge.Columns.Contains("T1"))
@@ -201,6 +200,11 @@ namespace Seltenor
                             LSRound1.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T1"])), "");
                             LSRound1.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T1"].ToString() + " VDC");
                         }
+                        else
+                        {
+                            LSRound1.Add(0.0, "");
+                            LSRound1.Interactivity.Tooltips.Add("");
+                        }
                     }
 
                 }
@@ -212,6 +216,11 @@ namespace Seltenor
                         {
                             LSRound2.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T2"])), "");
                             LSRound2.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T2"].ToString() + " VDC");
+                        }
+                        else
+                        {
+                            LSRound2.Add(0.0, "");
+                            LSRound2.Interactivity.Tooltips.Add("");
                         }
                     }
 
@@ -226,6 +235,11 @@ namespace Seltenor
                             LSRound3.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T3"])), "");
                             LSRound3.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T3"].ToString() + " VDC");
                         }
+                        else
+                        {
+                            LSRound3.Add(0.0, "");
+                            LSRound3.Interactivity.Tooltips.Add("");
+                        }
                     }
 
                 }
@@ -239,6 +253,11 @@ namespace Seltenor
                             LSRound4.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T4"])), "");
                             LSRound4.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T4"].ToString() + " VDC");
                         }
+                        else
+                        {
+                            LSRound4.Add(0.0, "");
+                            LSRound4.Interactivity.Tooltips.Add("");
+                        }
                     }
                 }
 
@@ -250,6 +269,11 @@ namespace Seltenor
                         {
                             LSRound5.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T5"])), "");
                             LSRound5.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T5"].ToString() + " VDC");
+                        }
+                        else
+                        {
+                            LSRound5.Add(0.0, "");
+                            LSRound5.Interactivity.Tooltips.Add("");
                         }
                     }
                 }
@@ -263,6 +287,11 @@ namespace Seltenor
                             LSRound6.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T6"])), "");
                             LSRound6.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T6"].ToString() + " VDC");
                         }
+                        else
+                        {
+                            LSRound6.Add(0.0, "");
+                            LSRound6.Interactivity.Tooltips.Add("");
+                        }
                     }
                 }
 
@@ -275,6 +304,11 @@ namespace Seltenor
                             LSRound7.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T7"])), "");
                             LSRound7.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T7"].ToString() + " VDC");
                         }
+                        else
+                        {
+                            LSRound7.Add(0.0, "");
+                            LSRound7.Interactivity.Tooltips.Add("");
+                        }
                     }
                 }
 
@@ -286,6 +320,11 @@ namespace Seltenor
                         {
                             LSRound8.Add(Math.Abs(Convert.ToDouble(this.tblDisCharge.Rows[i]["T8"])), "");
                             LSRound8.Interactivity.Tooltips.Add(this.tblDisCharge.Rows[i]["T8"].ToString() + " VDC");
+                        }
+                        else
+                        {
+                            LSRound8.Add(0.0, "");
+                            LSRound8.Interactivity.Tooltips.Add("");
                         }
                     }
                 }

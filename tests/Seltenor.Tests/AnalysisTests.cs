@@ -269,6 +269,14 @@ namespace Seltenor.Tests
                 Assert.Equal(11.729, round.Values[7]);
                 Assert.False(Get<CheckBox>(f, "chkRound2").Checked);
 
+                // A battery with no reading in the round keeps its place, so later points stay
+                // under their own IDs.
+                Get<DataTable>(f, "tblDisCharge").Rows[2]["T1"] = DBNull.Value;
+                MeterStandIn.Call(f, "LoadDataToDiscVoltChart", 0);
+                round = (LineSeries)chart.Charts[0].Series.Single();
+                Assert.Equal(12, round.Values.Count);
+                Assert.Equal(11.729, round.Values[7]);
+
                 Get<CheckBox>(f, "chkRound1").Checked = false;
                 Assert.Empty(chart.Charts[0].Series);
                 Get<CheckBox>(f, "chkRound1").Checked = true;
