@@ -76,7 +76,7 @@ namespace Seltenor.WordReport
                     Picture.AddPicture(section1, PDFReport.Documents.BatteryImageTrendPath);
                 }
             }
-            else if(PDFReport.Documents.ReportBatteryTable || PDFReport.Documents.OutputBatteryOhmImage)
+            else if(PDFReport.Documents.ReportBatteryTable || PDFReport.Documents.OutputBatteryOhmImage || PDFReport.Documents.OutputBatteryVdcImage || PDFReport.Documents.OutputBatteryTempImage || PDFReport.Documents.OutputTrendImage)
             {
                 // An empty paragraph in the title font puts a blank line before the heading.
                 Paragraph.AddParagraph(section1, "", titlefont);
@@ -90,6 +90,21 @@ namespace Seltenor.WordReport
                 {
                     Paragraph.AddParagraph(section1, Program.RM.GetString("m_294"), titlefont1);
                     Picture.AddPicture(section1, PDFReport.Documents.BatteryImageOhmPath);
+                }
+                if (PDFReport.Documents.OutputBatteryVdcImage)
+                {
+                    Paragraph.AddParagraph(section1, Program.RM.GetString("m_301"), titlefont1);
+                    Picture.AddPicture(section1, PDFReport.Documents.BatteryImageVdcPath);
+                }
+                if (PDFReport.Documents.OutputBatteryTempImage)
+                {
+                    Paragraph.AddParagraph(section1, Program.RM.GetString("m_298"), titlefont1);
+                    Picture.AddPicture(section1, PDFReport.Documents.BatteryImageTempPath);
+                }
+                if (PDFReport.Documents.OutputTrendImage)
+                {
+                    Paragraph.AddParagraph(section1, Program.RM.GetString("m_299"), titlefont1);
+                    Picture.AddPicture(section1, PDFReport.Documents.BatteryImageTrendPath);
                 }
             }
             //discharge

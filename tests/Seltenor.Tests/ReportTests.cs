@@ -133,6 +133,15 @@ namespace Seltenor.Tests
                     Assert.Single(body.Descendants<W.Drawing>());
                     Assert.Single(document.MainDocumentPart.ImageParts);
                 }
+
+                // With the mΩ-Volts text left out, the VDC chart goes in beside the mΩ chart.
+                Field<CheckBox>(form, "chkepBattery").Checked = false;
+                Field<ComboBox>(form, "cboBatteryChartType").SelectedIndex = 1;
+                AddChart(form, "chkBatteryChartAddToReport", "chkBatteryChartAddToReport_Click");
+                MeterStandIn.Call(form, "CreateDocument", new object[] { null });
+                WordReport.Documents.CreateWord(word);
+                using (WordprocessingDocument document = WordprocessingDocument.Open(word, false))
+                    Assert.Equal(2, document.MainDocumentPart.Document.Body.Descendants<W.Drawing>().Count());
             }
         }
 
