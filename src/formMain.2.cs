@@ -187,12 +187,16 @@ namespace Seltenor
                     f.IsNumber = false;
                     if (f.ShowDialog() == DialogResult.OK)
                     {
-                        // The edited row may belong to a device other than the connected one, yet
-                        // its name is still stored as the current owner and shown in labelOwner.
-                        Program.FlukeOwnerName = f.DataValue;
-                        SQLiteHelper.ExecuteNonQuery("update Owners set FlukeOwner='" + (Program.FlukeOwnerName ?? "").Replace("'", "''")
-                            + "' where FlukeDeviceSerial='" + this.dgOwner.Rows[e.RowIndex].Cells[1].Value.ToString().Replace("'", "''") + "'", new object[0]);
-                        this.labelOwner.Text = Program.RM.GetString("m_154") + Program.FlukeOwnerName;
+                        // The edited row may belong to a device other than the connected one, so
+                        // the current owner and labelOwner change only for the connected serial.
+                        string rowSerial = this.dgOwner.Rows[e.RowIndex].Cells[1].Value.ToString();
+                        SQLiteHelper.ExecuteNonQuery("update Owners set FlukeOwner='" + (f.DataValue ?? "").Replace("'", "''")
+                            + "' where FlukeDeviceSerial='" + rowSerial.Replace("'", "''") + "'", new object[0]);
+                        if (rowSerial == Program.FlukeSerial)
+                        {
+                            Program.FlukeOwnerName = f.DataValue;
+                            this.labelOwner.Text = Program.RM.GetString("m_154") + Program.FlukeOwnerName;
+                        }
                         this.dgOwner.Refresh();
                     }
                     // The grid is reloaded even when the dialog is cancelled.

@@ -381,6 +381,22 @@ namespace Seltenor.Tests
                 Assert.Equal(new[] { "MS2026001:Carol", "MS2025007:Bob" }, rows());
                 Assert.Equal("Owner: Carol", Get<Label>(main, "labelOwner").Text);
 
+                // Edit on the earlier meter's row renames that owner, not the connected meter's.
+                EventHandler answer = null;
+                answer = (sender, e) =>
+                {
+                    FormDataUpdate dialog = Application.OpenForms.OfType<FormDataUpdate>().FirstOrDefault();
+                    if (dialog == null)
+                        return;
+                    Application.Idle -= answer;
+                    dialog.DataValue = "Robert";
+                    MeterStandIn.Call(dialog, "btnOK_Click", null, EventArgs.Empty);
+                };
+                Application.Idle += answer;
+                MeterStandIn.Call(main, "dgOwner_CellClick", grid, new DataGridViewCellEventArgs(5, 1));
+                Assert.Equal(new[] { "MS2026001:Carol", "MS2025007:Robert" }, rows());
+                Assert.Equal("Owner: Carol", Get<Label>(main, "labelOwner").Text);
+
                 // A click on the Edit header opens nothing and changes nothing.
                 MeterStandIn.Call(main, "dgOwner_CellClick", grid, new DataGridViewCellEventArgs(5, -1));
                 MeterStandIn.Call(main, "dgOwner_CellClick", grid, new DataGridViewCellEventArgs(6, 1));
