@@ -378,7 +378,7 @@ namespace MeterStandIn
 
         static void Seed()
         {
-            // The sample profile as the program's sources carry it (formMain.Designer.cs).
+            // The sample profile as the program's sources carry it (formMain.Templates.cs).
             string[] sample = {
                 "00IfUAATI0MDA2MjAwNzE3NDIzMzM1MzIzNDMzMyAwMi8yNS8xNCAyMTowMyBjcmVh9B",
                 "01dGVkIGludGVybmFsbHkAAAAAAAAIBQ1T6A0NU1VubmFtZWQgc2l0ZQAAAABVUFMA08",

@@ -11,7 +11,7 @@ using Xunit;
 namespace Seltenor.Tests
 {
     /// <summary>
-    /// The sample profile that src/formMain.Designer.cs carries, as the meter sends it, and the
+    /// The sample profile that src/formMain.Templates.cs carries, as the meter sends it, and the
     /// temp folders the tests point Program at.
     /// </summary>
     static class Sample
