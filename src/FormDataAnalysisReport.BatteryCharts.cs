@@ -172,7 +172,6 @@ namespace Seltenor
             }
 
             //图例
-            Legend legend1 = new Legend();
             Legend legend = this.chartBatteryTempHist.Legends[0];
             legend.Data.Items.Clear();
             legend.Mode = LegendMode.ByPointOfView;
@@ -477,7 +476,6 @@ namespace Seltenor
             }
 
             //图例
-            Legend legend1 = new Legend();
             Legend legend = this.chartBatteryHist.Legends[0];
             legend.Data.Items.Clear();
             legend.Mode = LegendMode.ByPointOfView;
@@ -631,7 +629,6 @@ namespace Seltenor
             }
 
             //图例
-            Legend legend1 = new Legend();
             Legend legend = this.chartBatteryVdcHist.Legends[0];
             legend.Data.Items.Clear();
             legend.Mode = LegendMode.ByPointOfView;

@@ -51,7 +51,7 @@ namespace Seltenor
 
             // Hide the third axis
             chart.Axis(StandardAxis.PrimaryZ).Visible = false;
-            ((AxisScale)chart.Axis(StandardAxis.PrimaryX).DimensionScale).AutoLabels = false;
+            chart.Axis(StandardAxis.PrimaryX).DimensionScale.AutoLabels = false;
 
             // Remove all existing series from the chart
             chart.Series.Clear();
@@ -369,7 +369,7 @@ namespace Seltenor
 
             // Hide the third axis
             chart.Axis(StandardAxis.PrimaryZ).Visible = false;
-            ((AxisScale)chart.Axis(StandardAxis.PrimaryX).DimensionScale).AutoLabels = false;
+            chart.Axis(StandardAxis.PrimaryX).DimensionScale.AutoLabels = false;
 
             chart.Axis(StandardAxis.PrimaryY).InnerTickLine.Width = 0;
             chart.Axis(StandardAxis.PrimaryX).InnerTickLine.Width = 0;
@@ -797,7 +797,7 @@ namespace Seltenor
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
         }

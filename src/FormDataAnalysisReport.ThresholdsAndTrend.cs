@@ -223,8 +223,7 @@ namespace Seltenor
             }
 
             //clear the temp images
-            string strFind = "";
-            strFind = "*OHM*.png";
+            string strFind = "*OHM*.png";
             foreach (string tFile in Directory.GetFiles(Program.AppDataPath, strFind, SearchOption.TopDirectoryOnly))
             {
                 try
@@ -580,8 +579,6 @@ namespace Seltenor
             chartTrendHistory.Labels.Add(label3);
             #endregion
 
-            FillEffect FF = new FillEffect(Color.Red);
-            LineProperties LL = new LineProperties(4, Color.Red);
             #region STEP3 AddSeries
 
             // Three reference lines in green, yellow and red mark ref, warning and fail. A fourth
@@ -620,8 +617,7 @@ namespace Seltenor
             chart.Series.Clear();
             foreach (DataRow dr in tblTrend.Rows)
             {
-                LineSeries ls = new LineSeries();
-                ls = (LineSeries)chart.Series.Add(Xceed.Chart.Core.SeriesType.Line);
+                LineSeries ls = (LineSeries)chart.Series.Add(Xceed.Chart.Core.SeriesType.Line);
                 int bid = Convert.ToInt32(dr[0]);
                 // The start ID is added back, so legend names match the IDs shown in the combo.
                 bid += Convert.ToInt32(this.txtDAProBatteryStartID.Text.Trim());
@@ -663,8 +659,7 @@ namespace Seltenor
                 }
             }
             #endregion
-            Legend thislegend = new Xceed.Chart.Core.Legend();
-            thislegend=this.chartTrendHistory.Legends[0];
+            Legend thislegend = this.chartTrendHistory.Legends[0];
             thislegend.Data.OutlineHorizontalLinesProps.Width = 0;
             thislegend.Data.OutlineVerticalLinesProps.Width = 0;
             thislegend.Data.VerticalLinesProps.Width = 0;
