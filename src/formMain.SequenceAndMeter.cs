@@ -408,7 +408,7 @@ namespace Seltenor
                 // Columns 1 and 3 are the grid's designed impedance and temperature columns; the
                 // headers name the units that ReturnDmmBattery gives them in.
                 meterDataGridBattery.Columns[1].HeaderText = Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)";
-                meterDataGridBattery.Columns[3].HeaderText = (int)Program.TemperatureDispUnit() == 0 ? "Temp(°C)" : "Temp(F)";
+                meterDataGridBattery.Columns[3].HeaderText = Program.TemperatureDispUnit() == TemperatureUnit.C ? "Temp(°C)" : "Temp(F)";
             }
             Program.log.Write("Finished Loading Meter Battery Information");
 

@@ -32,7 +32,7 @@ namespace Seltenor.Helper
         public static void ReportExportFunction(DataTable data, string title, string fileName, TableType type)
         {
             string resistance = Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)";
-            string temperature = (int)Program.TemperatureDispUnit() == 0 ? "Temp(°C)" : "Temp(F)";
+            string temperature = Program.TemperatureDispUnit() == DB.TemperatureUnit.C ? "Temp(°C)" : "Temp(F)";
             List<string> columns = new List<string> { "ID" };
             List<string> headers = new List<string> { "No." };
 

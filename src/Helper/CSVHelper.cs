@@ -87,7 +87,7 @@ namespace Seltenor.Helper
             // yields Infinity or NaN instead of throwing.
             double mV = CalculateVoltageBasedOnBatType(dr["batterytype"].ToString());
 
-            if ((int)Program.TemperatureDispUnit() == 0)
+            if (Program.TemperatureDispUnit() == TemperatureUnit.C)
             {
                 dataStr.Append("Time,");
                 dataStr.Append("Temp(°C),");
@@ -206,7 +206,7 @@ namespace Seltenor.Helper
                         dataStr.Append(Program.RM.GetString("m_064") + ",");
                         dataStr.Append((Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + ",");
                         dataStr.Append(Program.RM.GetString("m_250") + ",");
-                        dataStr.Append(((int)Program.TemperatureDispUnit() == 0 ? "Temp(°C)" : "Temp(F)") + "\r\n");
+                        dataStr.Append((Program.TemperatureDispUnit() == TemperatureUnit.C ? "Temp(°C)" : "Temp(F)") + "\r\n");
                     }
                     dataStr.Append(dr["ID"] + ",");
                     dataStr.Append(dr["DeviceID"] + ",");
@@ -319,7 +319,7 @@ namespace Seltenor.Helper
             // still floating point because vv.reading is multiplied first.
             int mV = CalculateVoltageBasedOnBatType(dr["batterytype"].ToString());
             
-            if ((int)Program.TemperatureDispUnit() == 0)
+            if (Program.TemperatureDispUnit() == TemperatureUnit.C)
             {
                 dataStr.Append("Time" + "," + "Temp(°C)" + "," + string.Format("Total V({0})", Program.BatteryDispUnitIsOhm() ? "Volt" : "mV") + "," + "Cell V(mV)" + ",");
                 dataStr.Append(string.Format("{0}", Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
