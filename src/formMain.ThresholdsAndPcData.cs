@@ -305,18 +305,18 @@ namespace Seltenor
                         lblProfileInfoNote.Text = Program.RM.GetString("m_193");
                         lblProfileInfoNoteDescription.Text = e.Node.DataKeyString;
 
-                    DataTable IDList = SQLiteHelper.ReturnUniqueDeviceNameBaseSiteName(e.Node.DataKeyString, SitesSortDown);
+                    DataTable deviceNames = SQLiteHelper.ReturnUniqueDeviceNameBaseSiteName(e.Node.DataKeyString, SitesSortDown);
                     e.Node.Nodes.Clear();
-                    foreach (DataRow id in IDList.Rows)
+                    foreach (DataRow deviceName in deviceNames.Rows)
                     {
-                        DevComponents.AdvTree.Node nodeid = new DevComponents.AdvTree.Node();
-                        nodeid.FullRowBackground = true;
-                        nodeid.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Visible;
-                        nodeid.Style = tvStyleTemplate.Styles[2];
-                        nodeid.StyleSelected = tvStyleTemplate.Styles[0];
-                        nodeid.Text = id[0].ToString();
-                        nodeid.DataKeyString = id[0].ToString();
-                        e.Node.Nodes.Add(nodeid);
+                        DevComponents.AdvTree.Node nodeDeviceName = new DevComponents.AdvTree.Node();
+                        nodeDeviceName.FullRowBackground = true;
+                        nodeDeviceName.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Visible;
+                        nodeDeviceName.Style = tvStyleTemplate.Styles[2];
+                        nodeDeviceName.StyleSelected = tvStyleTemplate.Styles[0];
+                        nodeDeviceName.Text = deviceName[0].ToString();
+                        nodeDeviceName.DataKeyString = deviceName[0].ToString();
+                        e.Node.Nodes.Add(nodeDeviceName);
                     }
                 }
                 else if (intNodeLevel == 1)
@@ -328,21 +328,21 @@ namespace Seltenor
 
                     // The Parent chain has to match the depth: level 1 uses its parent for the
                     // site. Changing the tree shape breaks these lookups.
-                    DataTable modeList = SQLiteHelper.ReturnUniqueDeviceIdBaseSitenameAndDeviceName(e.Node.Parent.DataKeyString, e.Node.DataKeyString, SitesSortDown);
+                    DataTable deviceIds = SQLiteHelper.ReturnUniqueDeviceIdBaseSitenameAndDeviceName(e.Node.Parent.DataKeyString, e.Node.DataKeyString, SitesSortDown);
                     e.Node.Nodes.Clear();
-                    foreach (DataRow mode in modeList.Rows)
+                    foreach (DataRow deviceId in deviceIds.Rows)
                     {
-                        DevComponents.AdvTree.Node nodemode = new DevComponents.AdvTree.Node();
-                        nodemode.FullRowBackground = true;
-                        nodemode.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Visible;
-                        nodemode.Style = tvStyleTemplate.Styles[2];
-                        nodemode.StyleSelected = tvStyleTemplate.Styles[0];
+                        DevComponents.AdvTree.Node nodeDeviceId = new DevComponents.AdvTree.Node();
+                        nodeDeviceId.FullRowBackground = true;
+                        nodeDeviceId.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Visible;
+                        nodeDeviceId.Style = tvStyleTemplate.Styles[2];
+                        nodeDeviceId.StyleSelected = tvStyleTemplate.Styles[0];
                         // Text adds a localized label in front of the value, but DataKeyString
                         // keeps the bare value that the next query needs.
-                        nodemode.Text =Program.RM.GetString("m_084")+" "+ mode[0].ToString();
-                        nodemode.DataKeyString = mode[0].ToString();
+                        nodeDeviceId.Text =Program.RM.GetString("m_084")+" "+ deviceId[0].ToString();
+                        nodeDeviceId.DataKeyString = deviceId[0].ToString();
 
-                        e.Node.Nodes.Add(nodemode);
+                        e.Node.Nodes.Add(nodeDeviceId);
                     }
                 }
                 else if (intNodeLevel == 2)
@@ -352,18 +352,18 @@ namespace Seltenor
                     panelPCDataNotes.Visible = true;
                     lblProfileInfoNote.Text = Program.RM.GetString("m_065");
                     lblProfileInfoNoteDescription.Text = e.Node.DataKeyString;
-                    DataTable sorceList = SQLiteHelper.ReturnUniqueBatterySerialBaseSitenameDeviceNameAndId(e.Node.Parent.Parent.DataKeyString, e.Node.Parent.DataKeyString, e.Node.DataKeyString, SitesSortDown);
+                    DataTable batterySerials = SQLiteHelper.ReturnUniqueBatterySerialBaseSitenameDeviceNameAndId(e.Node.Parent.Parent.DataKeyString, e.Node.Parent.DataKeyString, e.Node.DataKeyString, SitesSortDown);
                     e.Node.Nodes.Clear();
-                    foreach (DataRow sorce in sorceList.Rows)
+                    foreach (DataRow batterySerial in batterySerials.Rows)
                     {
-                        DevComponents.AdvTree.Node nodesorce = new DevComponents.AdvTree.Node();
-                        nodesorce.FullRowBackground = true;
-                        nodesorce.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Visible;
-                        nodesorce.Style = tvStyleTemplate.Styles[2];
-                        nodesorce.StyleSelected = tvStyleTemplate.Styles[0];
-                        nodesorce.Text = Program.RM.GetString("m_034") + sorce[0].ToString();
-                        nodesorce.DataKeyString = sorce[0].ToString();
-                        e.Node.Nodes.Add(nodesorce);
+                        DevComponents.AdvTree.Node nodeBatterySerial = new DevComponents.AdvTree.Node();
+                        nodeBatterySerial.FullRowBackground = true;
+                        nodeBatterySerial.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Visible;
+                        nodeBatterySerial.Style = tvStyleTemplate.Styles[2];
+                        nodeBatterySerial.StyleSelected = tvStyleTemplate.Styles[0];
+                        nodeBatterySerial.Text = Program.RM.GetString("m_034") + batterySerial[0].ToString();
+                        nodeBatterySerial.DataKeyString = batterySerial[0].ToString();
+                        e.Node.Nodes.Add(nodeBatterySerial);
                     }
 
                 }
@@ -376,9 +376,9 @@ namespace Seltenor
 
                     // At level 3 the full chain is site, device name, device id and battery
                     // serial, which is four keys.
-                    DataTable tempList = SQLiteHelper.ReturnUniqueModifyDateBaseSitenameDeviceNameAndId(e.Node.Parent.Parent.Parent.DataKeyString, e.Node.Parent.Parent.DataKeyString, e.Node.Parent.DataKeyString, e.Node.DataKeyString, SitesSortDown);
+                    DataTable profileDates = SQLiteHelper.ReturnUniqueModifyDateBaseSitenameDeviceNameAndId(e.Node.Parent.Parent.Parent.DataKeyString, e.Node.Parent.Parent.DataKeyString, e.Node.Parent.DataKeyString, e.Node.DataKeyString, SitesSortDown);
                     e.Node.Nodes.Clear();
-                    foreach (DataRow temp in tempList.Rows)
+                    foreach (DataRow profileDate in profileDates.Rows)
                     {
                         DevComponents.AdvTree.Node nodedata = new DevComponents.AdvTree.Node();
                         nodedata.FullRowBackground = true;
@@ -388,8 +388,8 @@ namespace Seltenor
                         nodedata.ExpandVisibility = DevComponents.AdvTree.eNodeExpandVisibility.Hidden;
                         nodedata.Style = tvStyleTemplate.Styles[2];
                         nodedata.StyleSelected = tvStyleTemplate.Styles[0];
-                        nodedata.Text = temp[0].ToString();
-                        nodedata.DataKeyString = temp[1].ToString();
+                        nodedata.Text = profileDate[0].ToString();
+                        nodedata.DataKeyString = profileDate[1].ToString();
                         e.Node.Nodes.Add(nodedata);
                     }
                 }
