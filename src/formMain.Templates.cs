@@ -15,26 +15,26 @@ namespace Seltenor
     {
         private void btnSequenceTemplateNew_Click(object sender, EventArgs e)
         {
-            ucTemplate ut1 = new ucTemplate();
-            ut1.TemplateValue = TemplateHelper.DefaultTemplate();
-            ut1.IsNew = true;
-            ut1.TitleText = Program.RM.GetString("m_132");
-            ut1.Dock = DockStyle.Top;
-            this.panelInstrumentTemplate.Controls.Add(ut1);
+            ucTemplate newTemplate = new ucTemplate();
+            newTemplate.TemplateValue = TemplateHelper.DefaultTemplate();
+            newTemplate.IsNew = true;
+            newTemplate.TitleText = Program.RM.GetString("m_132");
+            newTemplate.Dock = DockStyle.Top;
+            this.panelInstrumentTemplate.Controls.Add(newTemplate);
         }
 
         private void btnSequenceTemplateDelete_Click(object sender, EventArgs e)
         {
-            bool isconfirm = false;
+            bool anyRemoved = false;
             for (int i = panelInstrumentTemplate.Controls.Count - 1; i >= 0; i--)
             {
                 if (((ucTemplate)panelInstrumentTemplate.Controls[i]).Checked)
                 {
-                    isconfirm = true;
+                    anyRemoved = true;
                     this.panelInstrumentTemplate.Controls.RemoveAt(i);
                 }
             }
-            if (!isconfirm)
+            if (!anyRemoved)
             {
                 MessageBox.Show(Program.RM.GetString("m_160"));
                 return;
