@@ -184,12 +184,12 @@ namespace Seltenor
             legend.Backplane.StandardFrame.Border.Width = 0;
             // The legend entries reuse the same fill and line objects as the bars, so the swatches
             // always match the bar colours.
-            LegendDataItem label1 = new LegendDataItem(Program.RM.GetString("m_002"), LegendMarkShape.Triangle, line_ok, battery_fill_effect_ok);
-            LegendDataItem label2 = new LegendDataItem(Program.RM.GetString("m_003"), LegendMarkShape.Triangle, line_warning, battery_fill_effect_warring);
-            LegendDataItem label3 = new LegendDataItem(Program.RM.GetString("m_001"), LegendMarkShape.Triangle, line_fail, battery_fill_effect_fail);
-            legend.Data.Items.Add(label1);
-            legend.Data.Items.Add(label2);
-            legend.Data.Items.Add(label3);
+            LegendDataItem okItem = new LegendDataItem(Program.RM.GetString("m_002"), LegendMarkShape.Triangle, line_ok, battery_fill_effect_ok);
+            LegendDataItem warningItem = new LegendDataItem(Program.RM.GetString("m_003"), LegendMarkShape.Triangle, line_warning, battery_fill_effect_warring);
+            LegendDataItem failItem = new LegendDataItem(Program.RM.GetString("m_001"), LegendMarkShape.Triangle, line_fail, battery_fill_effect_fail);
+            legend.Data.Items.Add(okItem);
+            legend.Data.Items.Add(warningItem);
+            legend.Data.Items.Add(failItem);
 
 
             // Refresh is called last so the chart redraws once, after every series, label and
@@ -486,12 +486,12 @@ namespace Seltenor
             legend.SetPredefinedLegendStyle(PredefinedLegendStyle.KeyAboveRight);
             legend.Backplane.Visible = false;
             legend.Backplane.StandardFrame.Border.Width = 0;
-            LegendDataItem label1 = new LegendDataItem(Program.RM.GetString("m_002"), LegendMarkShape.Triangle, line_ok, battery_fill_effect_ok);
-            LegendDataItem label2 = new LegendDataItem(Program.RM.GetString("m_003"), LegendMarkShape.Triangle, line_warning, battery_fill_effect_warring);
-            LegendDataItem label3 = new LegendDataItem(Program.RM.GetString("m_001"), LegendMarkShape.Triangle, line_fail, battery_fill_effect_fail);
-            legend.Data.Items.Add(label1);
-            legend.Data.Items.Add(label2);
-            legend.Data.Items.Add(label3);
+            LegendDataItem okItem = new LegendDataItem(Program.RM.GetString("m_002"), LegendMarkShape.Triangle, line_ok, battery_fill_effect_ok);
+            LegendDataItem warningItem = new LegendDataItem(Program.RM.GetString("m_003"), LegendMarkShape.Triangle, line_warning, battery_fill_effect_warring);
+            LegendDataItem failItem = new LegendDataItem(Program.RM.GetString("m_001"), LegendMarkShape.Triangle, line_fail, battery_fill_effect_fail);
+            legend.Data.Items.Add(okItem);
+            legend.Data.Items.Add(warningItem);
+            legend.Data.Items.Add(failItem);
 
 
             this.chartBatteryHist.Refresh();
@@ -639,12 +639,12 @@ namespace Seltenor
             legend.SetPredefinedLegendStyle(PredefinedLegendStyle.KeyAboveRight);
             legend.Backplane.Visible = false;
             legend.Backplane.StandardFrame.Border.Width = 0;
-            LegendDataItem label1 = new LegendDataItem(Program.RM.GetString("m_002"), LegendMarkShape.Triangle, line_ok, battery_fill_effect_ok);
-            LegendDataItem label2 = new LegendDataItem(Program.RM.GetString("m_003"), LegendMarkShape.Triangle, line_warning, battery_fill_effect_warring);
-            LegendDataItem label3 = new LegendDataItem(Program.RM.GetString("m_001"), LegendMarkShape.Triangle, line_fail, battery_fill_effect_fail);
-            legend.Data.Items.Add(label1);
-            legend.Data.Items.Add(label2);
-            legend.Data.Items.Add(label3);
+            LegendDataItem okItem = new LegendDataItem(Program.RM.GetString("m_002"), LegendMarkShape.Triangle, line_ok, battery_fill_effect_ok);
+            LegendDataItem warningItem = new LegendDataItem(Program.RM.GetString("m_003"), LegendMarkShape.Triangle, line_warning, battery_fill_effect_warring);
+            LegendDataItem failItem = new LegendDataItem(Program.RM.GetString("m_001"), LegendMarkShape.Triangle, line_fail, battery_fill_effect_fail);
+            legend.Data.Items.Add(okItem);
+            legend.Data.Items.Add(warningItem);
+            legend.Data.Items.Add(failItem);
 
 
             this.chartBatteryVdcHist.Refresh();

@@ -69,15 +69,15 @@ namespace Seltenor
             header.HorizontalMargin = 50;
             header.VerticalMargin = 2;
 
-            ChartLabel ohmType = new ChartLabel("VDC");
-            ohmType.VerticalMargin = 8;
-            ohmType.HorizontalMargin = 2;
-            ohmType.TextProps.Font = new Font("Arial", 9f, FontStyle.Bold);
-            ohmType.TextProps.FillEffect.Color = Color.Gray;
-            ohmType.TextProps.Backplane.Visible = false;
-            ohmType.TextProps.VertAlign = VertAlign.Baseline;
+            ChartLabel unitLabel = new ChartLabel("VDC");
+            unitLabel.VerticalMargin = 8;
+            unitLabel.HorizontalMargin = 2;
+            unitLabel.TextProps.Font = new Font("Arial", 9f, FontStyle.Bold);
+            unitLabel.TextProps.FillEffect.Color = Color.Gray;
+            unitLabel.TextProps.Backplane.Visible = false;
+            unitLabel.TextProps.VertAlign = VertAlign.Baseline;
 
-            chartDischarge.Labels.Add(ohmType);
+            chartDischarge.Labels.Add(unitLabel);
 
             ChartLabel idLable = new ChartLabel("Battery ID");
             idLable.VerticalMargin = 99;
@@ -396,25 +396,25 @@ namespace Seltenor
             // "mΩ" column. The tooltip suffix is chosen the same way.
             if (Program.BatteryDispUnit() == Seltenor.DB.BatteryUnit.S)
             {
-                ChartLabel ohmType = new ChartLabel("Siemens");
-                ohmType.VerticalMargin = 8;
-                ohmType.HorizontalMargin = 6;
-                ohmType.TextProps.Font = new Font("Arial", 9f, FontStyle.Bold);
-                ohmType.TextProps.FillEffect.Color = Color.Gray;
-                ohmType.TextProps.Backplane.Visible = false;
-                ohmType.TextProps.VertAlign = VertAlign.Baseline;
-                chartStrap.Labels.Add(ohmType);
+                ChartLabel unitLabel = new ChartLabel("Siemens");
+                unitLabel.VerticalMargin = 8;
+                unitLabel.HorizontalMargin = 6;
+                unitLabel.TextProps.Font = new Font("Arial", 9f, FontStyle.Bold);
+                unitLabel.TextProps.FillEffect.Color = Color.Gray;
+                unitLabel.TextProps.Backplane.Visible = false;
+                unitLabel.TextProps.VertAlign = VertAlign.Baseline;
+                chartStrap.Labels.Add(unitLabel);
             }
             else
             {
-                ChartLabel ohmType = new ChartLabel("mΩ");
-                ohmType.VerticalMargin = 8;
-                ohmType.HorizontalMargin = 2;
-                ohmType.TextProps.Font = new Font("Arial", 9f, FontStyle.Bold);
-                ohmType.TextProps.FillEffect.Color = Color.Gray;
-                ohmType.TextProps.Backplane.Visible = false;
-                ohmType.TextProps.VertAlign = VertAlign.Baseline;
-                chartStrap.Labels.Add(ohmType);
+                ChartLabel unitLabel = new ChartLabel("mΩ");
+                unitLabel.VerticalMargin = 8;
+                unitLabel.HorizontalMargin = 2;
+                unitLabel.TextProps.Font = new Font("Arial", 9f, FontStyle.Bold);
+                unitLabel.TextProps.FillEffect.Color = Color.Gray;
+                unitLabel.TextProps.Backplane.Visible = false;
+                unitLabel.TextProps.VertAlign = VertAlign.Baseline;
+                chartStrap.Labels.Add(unitLabel);
             }
 
 

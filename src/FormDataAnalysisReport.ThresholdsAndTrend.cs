@@ -81,19 +81,19 @@ namespace Seltenor
             lbBatteryHistogram.Items.Add(noneThreshold);
             lbBatteryTable.Items.Add(noneThreshold);
             thresholds = SQLiteHelper.ReturnAllThresholdFromDB();
-            foreach (Threshold dta in thresholds)
+            foreach (Threshold threshold in thresholds)
             {
                 // Thresholds without notes are listed as "TID-" plus their ID, so every row still
                 // gets a visible, distinct label.
-                if (dta.Notes.Trim() == string.Empty)
+                if (threshold.Notes.Trim() == string.Empty)
                 {
-                    this.lbBatteryHistogram.Items.Add("TID-" + dta.ID.ToString());
-                    this.lbBatteryTable.Items.Add("TID-" + dta.ID.ToString());
+                    this.lbBatteryHistogram.Items.Add("TID-" + threshold.ID.ToString());
+                    this.lbBatteryTable.Items.Add("TID-" + threshold.ID.ToString());
                 }
                 else
                 {
-                    this.lbBatteryHistogram.Items.Add(dta.Notes);
-                    this.lbBatteryTable.Items.Add(dta.Notes);
+                    this.lbBatteryHistogram.Items.Add(threshold.Notes);
+                    this.lbBatteryTable.Items.Add(threshold.Notes);
                 }
             }
 
@@ -501,9 +501,9 @@ namespace Seltenor
             foreach (object item in cboSelectedBatteries.Items)
             {
                 // The combo items are strings of displayed IDs, added by the chart click handler.
-                int tmp = Convert.ToInt32((string)item);
-                tmp -= Convert.ToInt32(txtDAProBatteryStartID.Text);
-                arBatteryIDs.Add(tmp);
+                int batteryIndex = Convert.ToInt32((string)item);
+                batteryIndex -= Convert.ToInt32(txtDAProBatteryStartID.Text);
+                arBatteryIDs.Add(batteryIndex);
             }
             arBatteryIDs.Sort();
 
@@ -548,35 +548,35 @@ namespace Seltenor
             label.VerticalMargin = 2;
             if (Program.BatteryDispUnit() == BatteryUnit.S)
             {
-                ChartLabel label2 = new Xceed.Chart.Standard.ChartLabel("Siemens"); ;
-                label2.VerticalMargin = 8;
-                label2.HorizontalMargin = 4;
-                label2.TextProps.Font = new Font("Arial", 9, FontStyle.Bold);
-                label2.TextProps.FillEffect.Color = Color.Gray;
-                label2.TextProps.Backplane.Visible = false;
-                label2.TextProps.VertAlign = Xceed.Chart.GraphicsCore.VertAlign.Top;
-                chartTrendHistory.Labels.Add(label2);
+                ChartLabel unitLabel = new Xceed.Chart.Standard.ChartLabel("Siemens"); ;
+                unitLabel.VerticalMargin = 8;
+                unitLabel.HorizontalMargin = 4;
+                unitLabel.TextProps.Font = new Font("Arial", 9, FontStyle.Bold);
+                unitLabel.TextProps.FillEffect.Color = Color.Gray;
+                unitLabel.TextProps.Backplane.Visible = false;
+                unitLabel.TextProps.VertAlign = Xceed.Chart.GraphicsCore.VertAlign.Top;
+                chartTrendHistory.Labels.Add(unitLabel);
             }
             else
             {
-                ChartLabel label2 = new Xceed.Chart.Standard.ChartLabel("mΩ"); ;
-                label2.VerticalMargin = 8;
-                label2.HorizontalMargin = 2;
-                label2.TextProps.Font = new Font("Arial", 9, FontStyle.Bold);
-                label2.TextProps.FillEffect.Color = Color.Gray;
-                label2.TextProps.Backplane.Visible = false;
-                label2.TextProps.VertAlign = Xceed.Chart.GraphicsCore.VertAlign.Top;
-                chartTrendHistory.Labels.Add(label2);
+                ChartLabel unitLabel = new Xceed.Chart.Standard.ChartLabel("mΩ"); ;
+                unitLabel.VerticalMargin = 8;
+                unitLabel.HorizontalMargin = 2;
+                unitLabel.TextProps.Font = new Font("Arial", 9, FontStyle.Bold);
+                unitLabel.TextProps.FillEffect.Color = Color.Gray;
+                unitLabel.TextProps.Backplane.Visible = false;
+                unitLabel.TextProps.VertAlign = Xceed.Chart.GraphicsCore.VertAlign.Top;
+                chartTrendHistory.Labels.Add(unitLabel);
             }
-            ChartLabel label3 = new Xceed.Chart.Standard.ChartLabel("Time"); ;
-            label3.VerticalMargin = 99;
-            label3.HorizontalMargin = 99;
-            label3.TextProps.Font = new Font("Arial", 9, FontStyle.Bold);
-            label3.TextProps.FillEffect.Color = Color.Gray;
-            label3.TextProps.Backplane.Visible = false;
-            label3.TextProps.VertAlign = Xceed.Chart.GraphicsCore.VertAlign.Bottom;
-            label3.TextProps.HorzAlign = Xceed.Chart.GraphicsCore.HorzAlign.Right;
-            chartTrendHistory.Labels.Add(label3);
+            ChartLabel timeLabel = new Xceed.Chart.Standard.ChartLabel("Time"); ;
+            timeLabel.VerticalMargin = 99;
+            timeLabel.HorizontalMargin = 99;
+            timeLabel.TextProps.Font = new Font("Arial", 9, FontStyle.Bold);
+            timeLabel.TextProps.FillEffect.Color = Color.Gray;
+            timeLabel.TextProps.Backplane.Visible = false;
+            timeLabel.TextProps.VertAlign = Xceed.Chart.GraphicsCore.VertAlign.Bottom;
+            timeLabel.TextProps.HorzAlign = Xceed.Chart.GraphicsCore.HorzAlign.Right;
+            chartTrendHistory.Labels.Add(timeLabel);
             #endregion
 
             #region STEP3 AddSeries
@@ -623,15 +623,15 @@ namespace Seltenor
                 bid += Convert.ToInt32(this.txtDAProBatteryStartID.Text.Trim());
                 // Colours are random on each redraw, so a battery's colour is not stable between
                 // refreshes.
-                Color tmpColor1 = RandomColor();
+                Color lineColor = RandomColor();
               
 
                 ls.Name = "Battery " + bid.ToString("##0");
                 ls.MultiLineMode = MultiLineMode.Series;
 
-                ls.LineBorder.Color = tmpColor1;
+                ls.LineBorder.Color = lineColor;
                 ls.LineBorder.Width = 2;
-                ls.LineFillEffect.SetSolidColor(tmpColor1);
+                ls.LineFillEffect.SetSolidColor(lineColor);
 
 
                 ls.Markers.Style = PointStyle.Rectangle;
