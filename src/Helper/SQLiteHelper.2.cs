@@ -215,8 +215,7 @@ namespace Seltenor.Helper
 
         public static DataTable SelectUniqueDateFromTempProfileList(bool dateSortDown)
         {
-            string sql="";
-            sql = "select distinct ModifyDate from TempProfileList order by ModifyDate";
+            string sql = "select distinct ModifyDate from TempProfileList order by ModifyDate";
             if (dateSortDown)
                 sql = sql + " desc";
             return FindDatas(sql);
@@ -326,9 +325,7 @@ namespace Seltenor.Helper
             }
 
             ArrayList SQLStringList = new ArrayList();
-            string strSQL = "";
-
-            strSQL = "insert into Profile_Instrument ( ownerID,aux_num,profileid,title,magic_number,version,signature,time_create,time_edit,site_name,device_name,battery_type_name,device_id,battery_series, battery_num,vdc_num,vac_num,ripple_num,capacity,checksum, battery_start_id) values ('" + EscapeSqlText(Program.FlukeSerial) + "'," + profile.aux_num.ToString()
+            string strSQL = "insert into Profile_Instrument ( ownerID,aux_num,profileid,title,magic_number,version,signature,time_create,time_edit,site_name,device_name,battery_type_name,device_id,battery_series, battery_num,vdc_num,vac_num,ripple_num,capacity,checksum, battery_start_id) values ('" + EscapeSqlText(Program.FlukeSerial) + "'," + profile.aux_num.ToString()
                     + ",'" + EscapeSqlText(profile.ProfileID.ToString()) + "','" + EscapeSqlText(profile.Title) + "','"
                         + EscapeSqlText(profile.magic_number) + "','" + EscapeSqlText(profile.version) + "','" + EscapeSqlText(profile.signature) + "','"
                         + profile.time_create.ToString("yyyy-MM-dd HH:mm:ss") + "','" + profile.time_edit.ToString("yyyy-MM-dd HH:mm:ss") + "','"
@@ -372,7 +369,7 @@ namespace Seltenor.Helper
                             columns += ", MainReading, MainReadingOffset, MainReadingUnit, MainReadingDisplay";
                             // The readings are formatted in en-US so the decimal separator is
                             // always "." in the SQL text, whatever the user's culture.
-                            string mainReadingValue = Convert.ToDouble(segmentvalue.main_reading.reading).ToString("#.###",
+                            string mainReadingValue = segmentvalue.main_reading.reading.Value.ToString("#.###",
                                 System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
                             // The "#.###" format gives an empty string for zero, and for values
                             // that round to zero, such as 0.0004, so "0" is put in to keep the SQL
@@ -388,7 +385,7 @@ namespace Seltenor.Helper
                         {
                             columns += ", SecondReading, SecondReadingOffset, SecondReadingUnit, SecondReadingDisplay";
 
-                            string secondReadingValue = Convert.ToDouble(segmentvalue.second_reading.reading).ToString("#.###",
+                            string secondReadingValue = segmentvalue.second_reading.reading.Value.ToString("#.###",
                                 System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
                             if (secondReadingValue.Trim().Length == 0)
                                 secondReadingValue = "0";
@@ -401,7 +398,7 @@ namespace Seltenor.Helper
                         {
                             columns += ", ThirdReading, ThirdReadingOffset, ThirdReadingUnit, ThirdReadingDisplay";
 
-                            string thirdReadingValue = Convert.ToDouble(segmentvalue.third_reading.reading).ToString("#.###",
+                            string thirdReadingValue = segmentvalue.third_reading.reading.Value.ToString("#.###",
                                 System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
                             if (thirdReadingValue.Trim().Length == 0)
                                 thirdReadingValue = "0";
@@ -739,14 +736,14 @@ namespace Seltenor.Helper
 
         public static DataTable ReturnSEGMENT_TYPE_StripBaseProfileID(string profileId)
         {
-            DataTable dbThreadRes = FindDatas("select tid as ID,mainreading as mΩ, time as Time, mainreadingdisplay from ProfileSegmentValue_Instrument,profilesegment_instrument where " +
+            DataTable dbStrap = FindDatas("select tid as ID,mainreading as mΩ, time as Time, mainreadingdisplay from ProfileSegmentValue_Instrument,profilesegment_instrument where " +
             "ProfileSegmentValue_Instrument.segmentguid=profilesegment_instrument.segmentguid " +
             "and profilesegment_instrument.type = 6 and profilesegment_instrument.profileid='" +
                                     EscapeSqlText(profileId) + "' order by ProfileSegmentValue_Instrument.readingid");
 
             if (Program.BatteryDispUnit() == DB.BatteryUnit.S)
             {
-                foreach (DataRow dr in dbThreadRes.Rows)
+                foreach (DataRow dr in dbStrap.Rows)
                 {
                     if (!DBNull.Value.Equals(dr["mΩ"]))
                     {
@@ -771,9 +768,9 @@ namespace Seltenor.Helper
             // other readings always start at 1.
             int startId = GetStartID(profileId);
 
-            if (dbThreadRes.Rows.Count > 0)
-                CreateTempID(dbThreadRes, startId);
-            return dbThreadRes;
+            if (dbStrap.Rows.Count > 0)
+                CreateTempID(dbStrap, startId);
+            return dbStrap;
         }
 
         public static DataTable ReturnSEGMENT_TYPE_RIPPLEBaseProfileID(string profileId)
@@ -1290,14 +1287,14 @@ namespace Seltenor.Helper
 
         public static DataTable ReturnDataAnalysisStrapProfileID(string profileId)
         {
-            DataTable dbThreadRes = FindDatas("select readingid, cusnotes, tid as ID,mainreading as mΩ, time as Time, MainReadingDisplay from ProfileSegmentValue_Instrument,profilesegment_instrument where " +
+            DataTable dbStrap = FindDatas("select readingid, cusnotes, tid as ID,mainreading as mΩ, time as Time, MainReadingDisplay from ProfileSegmentValue_Instrument,profilesegment_instrument where " +
             "ProfileSegmentValue_Instrument.segmentguid=profilesegment_instrument.segmentguid " +
             "and profilesegment_instrument.type = 6 and profilesegment_instrument.profileid='" +
                                     EscapeSqlText(profileId) + "' order by ProfileSegmentValue_Instrument.readingid");
 
             if (Program.BatteryDispUnit() == DB.BatteryUnit.S)
             {
-                foreach (DataRow dr in dbThreadRes.Rows)
+                foreach (DataRow dr in dbStrap.Rows)
                 {
                     if (!DBNull.Value.Equals(dr["mΩ"]))
                     {
@@ -1310,9 +1307,9 @@ namespace Seltenor.Helper
 
             int startId = GetStartID(profileId);
 
-            if (dbThreadRes.Rows.Count > 0)
-                CreateTempID(dbThreadRes, startId);
-            return dbThreadRes;
+            if (dbStrap.Rows.Count > 0)
+                CreateTempID(dbStrap, startId);
+            return dbStrap;
         }
 
 
@@ -1330,10 +1327,10 @@ namespace Seltenor.Helper
             // The column headers come from the first battery's trend points, one column per test
             // time; every later battery is assumed to yield the same number of points in the same
             // order.
-            DataRow[] tmp = ReturnTrendInfo(startDate, endDate, profileID, Convert.ToInt32( batteries[0]));
-            if (tmp.Length > 0)
+            DataRow[] firstBatteryPoints = ReturnTrendInfo(startDate, endDate, profileID, Convert.ToInt32( batteries[0]));
+            if (firstBatteryPoints.Length > 0)
             {
-                foreach (DataRow dr in tmp)
+                foreach (DataRow dr in firstBatteryPoints)
                 {
                     // Columns are named after the time text, so two profiles edited in the same
                     // second would give a duplicate column name and throw.
@@ -1350,16 +1347,16 @@ namespace Seltenor.Helper
             // numeric types throw an InvalidCastException.
             foreach (int batteryid in batteries)
             {
-                DataRow[] foddr = ReturnTrendInfo(startDate, endDate, profileID, batteryid);
+                DataRow[] batteryPoints = ReturnTrendInfo(startDate, endDate, profileID, batteryid);
 
                 DataRow dr = results.NewRow();
                 dr[0] = batteryid;
-                for (int i = 0; i < foddr.Length; i++)
+                for (int i = 0; i < batteryPoints.Length; i++)
                 {
                     // Index 3 of a battery analysis row is the "ID" alias column, but CreateTempID
                     // has already replaced it with the padded display number, so the value written
                     // here is that text converted to double.
-                    dr[i + 1] = foddr[i][3];
+                    dr[i + 1] = batteryPoints[i][3];
                 }
 
                 results.Rows.Add(dr);
@@ -1385,22 +1382,22 @@ namespace Seltenor.Helper
 
             foreach (DataRow dr in profilesDT.Rows)
             {
-                DataTable dbyy = SQLiteHelper.ReturnDataAnalysisBATTERYProfileID(dr["ProfileID"].ToString());
+                DataTable profileBatteries = SQLiteHelper.ReturnDataAnalysisBATTERYProfileID(dr["ProfileID"].ToString());
                 // Only profiles with exactly as many battery readings as the given profile are
                 // merged, so that one row index points at the same battery in every test; the
                 // others are logged and left out.
-                if (dbyy.Rows.Count == batteryCount)
+                if (profileBatteries.Rows.Count == batteryCount)
                 {
                     DataRow drnew = battry.NewRow();
                     // batteryID is a zero-based row index into each matching profile's battery
                     // table, not the displayed ID; it must be below batteryCount, which the
                     // row-count check above makes the same for every merged profile.
-                    drnew[0] = dbyy.Rows[batteryID][0];
-                    drnew[1] = dbyy.Rows[batteryID][1];
-                    drnew[2] = dbyy.Rows[batteryID][2];
-                    drnew[3] = dbyy.Rows[batteryID][3];
-                    drnew[4] = dbyy.Rows[batteryID][4];
-                    drnew[5] = dbyy.Rows[batteryID][5];
+                    drnew[0] = profileBatteries.Rows[batteryID][0];
+                    drnew[1] = profileBatteries.Rows[batteryID][1];
+                    drnew[2] = profileBatteries.Rows[batteryID][2];
+                    drnew[3] = profileBatteries.Rows[batteryID][3];
+                    drnew[4] = profileBatteries.Rows[batteryID][4];
+                    drnew[5] = profileBatteries.Rows[batteryID][5];
                     string time = dr["time_edit"].ToString();
                     // Column 6 is the Time column; it is overwritten with the profile's edit time
                     // so that each trend point is dated by its test, not by its reading.
