@@ -41,7 +41,6 @@ namespace Seltenor.Helper
             }
             DataRow dr = dataTable.Rows[0];
 
-            string strPath = fileName;
             StringBuilder dataStr = new StringBuilder();
             dataStr.Append("ID,");
             dataStr.Append(dr["ProfileID"].ToString() + ",");
@@ -93,7 +92,7 @@ namespace Seltenor.Helper
                 dataStr.Append("Temp(°C),");
                 dataStr.Append(string.Format("Total V({0}),", Program.BatteryDispUnitIsOhm() ? "Volt" : "mV"));
                 dataStr.Append("Cell V(mV),");
-                dataStr.Append(string.Format("{0}", Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
+                dataStr.Append((Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
             }
             else
             {
@@ -101,7 +100,7 @@ namespace Seltenor.Helper
                 dataStr.Append("Temp(F),");
                 dataStr.Append(string.Format("Total V({0}),", Program.BatteryDispUnitIsOhm() ? "Volt" : "mV"));
                 dataStr.Append("Cell V(mV),");
-                dataStr.Append(string.Format("{0}", Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
+                dataStr.Append((Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
             }
 
             // SBdata is a whole profile; the readings are the records of its battery segment
@@ -140,7 +139,7 @@ namespace Seltenor.Helper
 
             // Encoding.Default is the system ANSI code page, so "°" and "Ω" are written in that
             // code page.
-            StreamWriter streamWriter = new StreamWriter(strPath, false, Encoding.Default);
+            StreamWriter streamWriter = new StreamWriter(fileName, false, Encoding.Default);
             streamWriter.Write(dataStr);
             streamWriter.Flush();
             streamWriter.Close();
@@ -153,7 +152,6 @@ namespace Seltenor.Helper
         /// </summary>
         public static void ExportrDmm(string fpath, DataTable data, string type, string fieldName)
         {
-            string strPath = "";
             StringBuilder dataStr = new StringBuilder();
             
             int index = 0;
@@ -161,8 +159,6 @@ namespace Seltenor.Helper
             {
                 return;
             }
-
-            strPath = fieldName;
             
             // When there are no rows, the user is told and no file is written.
             if (data == null || data.Rows.Count <= 0)
@@ -284,7 +280,7 @@ namespace Seltenor.Helper
                 }
             }
             
-            StreamWriter streamWriter = new StreamWriter(strPath, false, Encoding.Default);
+            StreamWriter streamWriter = new StreamWriter(fieldName, false, Encoding.Default);
             streamWriter.Write(dataStr);
             streamWriter.Flush();
             streamWriter.Close();
@@ -297,7 +293,6 @@ namespace Seltenor.Helper
         /// </summary>
         public static void ExportrIni(DataTable data, string fileName)
          {
-            string strPath = fileName;
             StringBuilder dataStr = new StringBuilder();
             if (data == null || data.Rows.Count <= 0)
             {
@@ -322,12 +317,12 @@ namespace Seltenor.Helper
             if (Program.TemperatureDispUnit() == TemperatureUnit.C)
             {
                 dataStr.Append("Time" + "," + "Temp(°C)" + "," + string.Format("Total V({0})", Program.BatteryDispUnitIsOhm() ? "Volt" : "mV") + "," + "Cell V(mV)" + ",");
-                dataStr.Append(string.Format("{0}", Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
+                dataStr.Append((Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
             }
             else
             {
                 dataStr.Append("Time" + "," + "Temp(F)" + "," + string.Format("Total V({0})", Program.BatteryDispUnitIsOhm() ? "Volt" : "mV") + "," + "Cell V(mV)" + ",");
-                dataStr.Append(string.Format("{0}", Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
+                dataStr.Append((Program.BatteryDispUnitIsOhm() ? "Resistance(mΩ)" : "Conductance(Siemens)") + "\r\n");
             }
             
             MemoryStream ms = new MemoryStream(Convert.FromBase64String(dr["ProfileFileData"].ToString()));
@@ -356,10 +351,10 @@ namespace Seltenor.Helper
                 dataStr.Append(vi.ReadingDisplay + ",");
                 dataStr.Append(string.Format("{0:0.000}", vv.reading) + ",");
                 dataStr.Append(string.Format("{0:0.000}", (vv.reading * 1000) / mV) + ",");
-                dataStr.Append(string.Format("{0}", vr.ReadingDisplay) + "\r\n");
+                dataStr.Append(vr.ReadingDisplay + "\r\n");
             }
 
-            StreamWriter streamWriter = new StreamWriter(strPath, false, Encoding.Default);
+            StreamWriter streamWriter = new StreamWriter(fileName, false, Encoding.Default);
             streamWriter.Write(dataStr);
             streamWriter.Flush();
             streamWriter.Close();
