@@ -151,20 +151,20 @@ namespace Seltenor
             DB.FirmwareControl fc = new DB.FirmwareControl();
             foreach (string s in strLine)
             {
-                string[] s1 = s.Split(new string[] { "=" }, StringSplitOptions.RemoveEmptyEntries);
-                switch(s1[0].Trim())
+                string[] keyValue = s.Split(new string[] { "=" }, StringSplitOptions.RemoveEmptyEntries);
+                switch(keyValue[0].Trim())
                 {
                     case "type":
-                        fc.FWType = s1[1].Trim();
+                        fc.FWType = keyValue[1].Trim();
                         break;
                     case "version":
-                        fc.FWVersion = s1[1].Trim();
+                        fc.FWVersion = keyValue[1].Trim();
                         break;
                     case "size":
-                        fc.FWSize = s1[1].Trim();
+                        fc.FWSize = keyValue[1].Trim();
                         break;
                     case "sha1sum":
-                        fc.FWSha1Sum = s1[1].Trim();
+                        fc.FWSha1Sum = keyValue[1].Trim();
                         break;
                     default:
                         break;
@@ -474,7 +474,7 @@ namespace Seltenor
             }
             else if (e.UserState.ToString().Contains(stateInLog))
             {
-                Program.log.WriteInfo(e.UserState.ToString().Substring(14));
+                Program.log.WriteInfo(e.UserState.ToString().Substring(stateInLog.Length));
                 return;
             }
             else
@@ -514,7 +514,7 @@ namespace Seltenor
             }
             else if (e.UserState.ToString().Contains(stateInLog))
             {
-                Program.log.WriteInfo(e.UserState.ToString().Substring(14));
+                Program.log.WriteInfo(e.UserState.ToString().Substring(stateInLog.Length));
                 return;
             }
             else
@@ -554,7 +554,7 @@ namespace Seltenor
             }
             else if (e.UserState.ToString().Contains(stateInLog))
             {
-                Program.log.WriteInfo(e.UserState.ToString().Substring(14));
+                Program.log.WriteInfo(e.UserState.ToString().Substring(stateInLog.Length));
                 return;
             }
             else

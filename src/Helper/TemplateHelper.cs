@@ -18,7 +18,7 @@ namespace Seltenor.Helper
         /// Record size in bytes; 16+16+16 name bytes, 2 capacity, 1 device id, 1 series, 2 count, 2
         /// start id, 4 reserved = 60.
         /// </summary>
-        private static int templateCount = 60;
+        private static int templateLength = 60;
 
         /// <summary>
         /// Joins site, device, device id and series with dashes, e.g. "Site1-UPS-1-1"; throws if a
@@ -70,7 +70,7 @@ namespace Seltenor.Helper
             byte[] b;
             if (template != null)
             {
-                b = new byte[templateCount];
+                b = new byte[templateLength];
                 int iOffset = 0;
                
                 //将site Name转成bytes数组
@@ -142,12 +142,12 @@ namespace Seltenor.Helper
         /// <returns></returns>
         public static byte[] GenerateTemplates(List<Template> templates)
         {
-            byte[] b = new byte[templates.Count * templateCount];
+            byte[] b = new byte[templates.Count * templateLength];
 
             int iIndex = 0;
             foreach (Template template in templates)
             {
-                Array.Copy(GenerateTemplate(template), 0, b, iIndex * templateCount, templateCount);
+                Array.Copy(GenerateTemplate(template), 0, b, iIndex * templateLength, templateLength);
                 iIndex++;
             }
 
