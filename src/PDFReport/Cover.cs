@@ -42,8 +42,8 @@ namespace Seltenor.PDFReport
             {
                 if (File.Exists(imagePath))
                 {
-                    Paragraph return_paragraph = new Paragraph();
-                    return_paragraph.Alignment = Element.ALIGN_CENTER;
+                    Paragraph imageParagraph = new Paragraph();
+                    imageParagraph.Alignment = Element.ALIGN_CENTER;
                     iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(imagePath);
                     // The height bound keeps the aspect ratio at the target width. At 50%, (595 -
                     // 80) * 0.5 = 257.5pt wide, and the height is scaled by the same factor.
@@ -65,9 +65,9 @@ namespace Seltenor.PDFReport
                     {
                         image.Alignment = iTextSharp.text.Image.MIDDLE_ALIGN;
                     }
-                    return_paragraph.Add(image);
+                    imageParagraph.Add(image);
 
-                    document.Add(return_paragraph);
+                    document.Add(imageParagraph);
                 }
 
 
@@ -90,25 +90,25 @@ namespace Seltenor.PDFReport
                     PdfPTable table = new PdfPTable(1);
                     table.TotalWidth = iTextSharp.text.PageSize.A4.Width - 100f;
                     table.LockedWidth = true;
-                    PdfPCell cell1 = new PdfPCell();
-                    cell1.BorderColor = BaseColor.White;
+                    PdfPCell spacerCell = new PdfPCell();
+                    spacerCell.BorderColor = BaseColor.White;
                     iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(imagePath);
                     // WidthPercentage 100 makes the image fill the cell width, so the table width
                     // sets the photo size.
                     image.WidthPercentage = 100f;
                     image.Alignment = Element.ALIGN_MIDDLE;
-                    PdfPCell cell2 = new PdfPCell();
-                    cell2.AddElement(image);
-                    cell2.Colspan = 1;
-                    cell2.Border = iTextSharp.text.Rectangle.NO_BORDER;
-                    cell2.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
-                    // The same cell1 instance is added twice, once as the spacer above and once
+                    PdfPCell imageCell = new PdfPCell();
+                    imageCell.AddElement(image);
+                    imageCell.Colspan = 1;
+                    imageCell.Border = iTextSharp.text.Rectangle.NO_BORDER;
+                    imageCell.HorizontalAlignment = Element.ALIGN_CENTER;
+                    // The same spacerCell instance is added twice, once as the spacer above and once
                     // below.
-                    table.AddCell(cell1);
-                    table.AddCell(cell2);
-                    table.AddCell(cell1);
+                    table.AddCell(spacerCell);
+                    table.AddCell(imageCell);
+                    table.AddCell(spacerCell);
 
-                    System.Console.WriteLine("Cell height:" + cell2.Width.ToString());
+                    System.Console.WriteLine("Cell height:" + imageCell.Width.ToString());
                     System.Console.WriteLine("Image height:" + image.PlainHeight.ToString());
                     document.Add(table);
                     // return_paragraph is always empty here.

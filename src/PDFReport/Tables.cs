@@ -18,7 +18,7 @@ namespace Seltenor.PDFReport
             PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 2, 3, 4, 2 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             // The header follows the current display unit, but the cell values are the stored
             // display strings. The two only agree if the data was formatted with the same unit
@@ -29,10 +29,10 @@ namespace Seltenor.PDFReport
                 unit = "Siemens";
             }
             PdfPCell cell2 = new PdfPCell(new Phrase(unit, font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase("VDC", font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             string tunit = Program.RM.GetString("m_251") + "(C)";
             if (Program.TemperatureDispUnit() == TemperatureUnit.F)
@@ -40,13 +40,13 @@ namespace Seltenor.PDFReport
                 tunit = Program.RM.GetString("m_251") + "(F)";
             }
             PdfPCell cell4 = new PdfPCell(new Phrase(tunit, font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell5 = new PdfPCell(new Phrase(Program.RM.GetString("m_213"), font));
-            cell5.HorizontalAlignment = 1;
+            cell5.HorizontalAlignment = Element.ALIGN_CENTER;
             cell5.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell6 = new PdfPCell(new Phrase(Program.RM.GetString("m_148"), font));
-            cell6.HorizontalAlignment = 1;
+            cell6.HorizontalAlignment = Element.ALIGN_CENTER;
             cell6.BackgroundColor = new BaseColor(69, 72, 77);
             battery_table.AddCell(cell1);
             battery_table.AddCell(cell2);
@@ -77,10 +77,10 @@ namespace Seltenor.PDFReport
         {
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_313"));
             // Four columns; each row needs id, MainReadingDisplay, Time and cusnotes.
-            PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 4, 2 });
+            PdfPTable strap_table = new PdfPTable(new float[] { 1, 2, 4, 2 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             string unit = "mOhm";
             if (Program.BatteryDispUnit() == BatteryUnit.S)
@@ -88,26 +88,26 @@ namespace Seltenor.PDFReport
                 unit = "Siemens";
             }
             PdfPCell cell2 = new PdfPCell(new Phrase(unit, font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase(Program.RM.GetString("m_213"), font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell4 = new PdfPCell(new Phrase(Program.RM.GetString("m_148"), font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
-            battery_table.AddCell(cell1);
-            battery_table.AddCell(cell2);
-            battery_table.AddCell(cell3);
-            battery_table.AddCell(cell4);
+            strap_table.AddCell(cell1);
+            strap_table.AddCell(cell2);
+            strap_table.AddCell(cell3);
+            strap_table.AddCell(cell4);
             foreach (DataRow dr in TableStrap.Rows)
             {
-                battery_table.AddCell(dr["id"].ToString());
-                battery_table.AddCell(dr["MainReadingDisplay"].ToString());
-                battery_table.AddCell(dr["Time"].ToString());
-                battery_table.AddCell(dr["cusnotes"].ToString());
+                strap_table.AddCell(dr["id"].ToString());
+                strap_table.AddCell(dr["MainReadingDisplay"].ToString());
+                strap_table.AddCell(dr["Time"].ToString());
+                strap_table.AddCell(dr["cusnotes"].ToString());
             }
-            doc.Add(battery_table);
+            doc.Add(strap_table);
         }
         #endregion
 
@@ -117,33 +117,33 @@ namespace Seltenor.PDFReport
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_302"));
             // Same four-column layout as the strap table, with a fixed VDC header instead of a
             // unit that follows the setting.
-            PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 4, 4 });
+            PdfPTable vdc_table = new PdfPTable(new float[] { 1, 2, 4, 4 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell2 = new PdfPCell(new Phrase("VDC", font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase(Program.RM.GetString("m_213"), font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell4 = new PdfPCell(new Phrase(Program.RM.GetString("m_148"), font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
-            battery_table.AddCell(cell1);
-            battery_table.AddCell(cell2);
-            battery_table.AddCell(cell3);
-            battery_table.AddCell(cell4);
+            vdc_table.AddCell(cell1);
+            vdc_table.AddCell(cell2);
+            vdc_table.AddCell(cell3);
+            vdc_table.AddCell(cell4);
             foreach (DataRow dr in datatable.Rows)
             {
-                battery_table.AddCell(dr["id"].ToString());
-                battery_table.AddCell(dr["MainReadingDisplay"].ToString());
-                battery_table.AddCell(dr["Time"].ToString());
-                battery_table.AddCell(dr["cusnotes"].ToString());
+                vdc_table.AddCell(dr["id"].ToString());
+                vdc_table.AddCell(dr["MainReadingDisplay"].ToString());
+                vdc_table.AddCell(dr["Time"].ToString());
+                vdc_table.AddCell(dr["cusnotes"].ToString());
             }
 
-            doc.Add(battery_table);
+            doc.Add(vdc_table);
         }
         #endregion
 
@@ -152,38 +152,38 @@ namespace Seltenor.PDFReport
         {
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_300"));
             // Five columns; SecondReadingDisplay fills the Hz column.
-            PdfPTable battery_table = new PdfPTable(new float[] { 1, 2,2, 4, 4 });
+            PdfPTable vac_table = new PdfPTable(new float[] { 1, 2,2, 4, 4 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell2 = new PdfPCell(new Phrase("VAC", font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase("Hz", font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell4 = new PdfPCell(new Phrase(Program.RM.GetString("m_213"), font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell5 = new PdfPCell(new Phrase(Program.RM.GetString("m_148"), font));
-            cell5.HorizontalAlignment = 1;
+            cell5.HorizontalAlignment = Element.ALIGN_CENTER;
             cell5.BackgroundColor = new BaseColor(69, 72, 77);
-            battery_table.AddCell(cell1);
-            battery_table.AddCell(cell2);
-            battery_table.AddCell(cell3);
-            battery_table.AddCell(cell4);
-            battery_table.AddCell(cell5);
+            vac_table.AddCell(cell1);
+            vac_table.AddCell(cell2);
+            vac_table.AddCell(cell3);
+            vac_table.AddCell(cell4);
+            vac_table.AddCell(cell5);
             foreach (DataRow dr in datatable.Rows)
             {
-                battery_table.AddCell(dr["id"].ToString());
-                battery_table.AddCell(dr["MainReadingDisplay"].ToString());
-                battery_table.AddCell(dr["SecondReadingDisplay"].ToString());
-                battery_table.AddCell(dr["Time"].ToString());
-                battery_table.AddCell(dr["cusnotes"].ToString());
+                vac_table.AddCell(dr["id"].ToString());
+                vac_table.AddCell(dr["MainReadingDisplay"].ToString());
+                vac_table.AddCell(dr["SecondReadingDisplay"].ToString());
+                vac_table.AddCell(dr["Time"].ToString());
+                vac_table.AddCell(dr["cusnotes"].ToString());
             }
 
-            doc.Add(battery_table);
+            doc.Add(vac_table);
         }
         #endregion
 
@@ -192,37 +192,37 @@ namespace Seltenor.PDFReport
         {
             Paragraphs.AddHeader2(doc, Program.RM.GetString("m_297"));
             // mVAC comes from MainReadingDisplay and VDC from SecondReadingDisplay, in that order.
-            PdfPTable battery_table = new PdfPTable(new float[] { 1, 2, 2, 4, 4 });
+            PdfPTable ripple_table = new PdfPTable(new float[] { 1, 2, 2, 4, 4 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell2 = new PdfPCell(new Phrase("mVAC", font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase("VDC", font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell4 = new PdfPCell(new Phrase(Program.RM.GetString("m_213"), font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell5 = new PdfPCell(new Phrase(Program.RM.GetString("m_148"), font));
-            cell5.HorizontalAlignment = 1;
+            cell5.HorizontalAlignment = Element.ALIGN_CENTER;
             cell5.BackgroundColor = new BaseColor(69, 72, 77);
-            battery_table.AddCell(cell1);
-            battery_table.AddCell(cell2);
-            battery_table.AddCell(cell3);
-            battery_table.AddCell(cell4);
-            battery_table.AddCell(cell5);
+            ripple_table.AddCell(cell1);
+            ripple_table.AddCell(cell2);
+            ripple_table.AddCell(cell3);
+            ripple_table.AddCell(cell4);
+            ripple_table.AddCell(cell5);
             foreach (DataRow dr in datatable.Rows)
             {
-                battery_table.AddCell(dr["id"].ToString());
-                battery_table.AddCell(dr["MainReadingDisplay"].ToString());
-                battery_table.AddCell(dr["SecondReadingDisplay"].ToString());
-                battery_table.AddCell(dr["Time"].ToString());
-                battery_table.AddCell(dr["cusnotes"].ToString());
+                ripple_table.AddCell(dr["id"].ToString());
+                ripple_table.AddCell(dr["MainReadingDisplay"].ToString());
+                ripple_table.AddCell(dr["SecondReadingDisplay"].ToString());
+                ripple_table.AddCell(dr["Time"].ToString());
+                ripple_table.AddCell(dr["cusnotes"].ToString());
             }
-            doc.Add(battery_table);
+            doc.Add(ripple_table);
         }
         #endregion
 
@@ -234,19 +234,19 @@ namespace Seltenor.PDFReport
             PdfPTable aux_table = new PdfPTable(new float[] { 1, 2, 2, 4, 4 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell2 = new PdfPCell(new Phrase("AA/DC", font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase("HZ/DC", font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell4 = new PdfPCell(new Phrase(Program.RM.GetString("m_213"), font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell5 = new PdfPCell(new Phrase(Program.RM.GetString("m_148"), font));
-            cell5.HorizontalAlignment = 1;
+            cell5.HorizontalAlignment = Element.ALIGN_CENTER;
             cell5.BackgroundColor = new BaseColor(69, 72, 77);
 
             aux_table.AddCell(cell1);
@@ -276,31 +276,31 @@ namespace Seltenor.PDFReport
             PdfPTable discharge_table = new PdfPTable(new float[] { 1, 2, 2, 2, 2, 2, 2, 2, 2 });
             iTextSharp.text.Font font = new iTextSharp.text.Font(Paragraphs.baseFont, 14.0f, iTextSharp.text.Font.NORMAL, iTextSharp.text.BaseColor.White);
             PdfPCell cell1 = new PdfPCell(new Phrase("ID", font));
-            cell1.HorizontalAlignment = 1;
+            cell1.HorizontalAlignment = Element.ALIGN_CENTER;
             cell1.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell2 = new PdfPCell(new Phrase("T1", font));
-            cell2.HorizontalAlignment = 1;
+            cell2.HorizontalAlignment = Element.ALIGN_CENTER;
             cell2.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell3 = new PdfPCell(new Phrase("T2", font));
-            cell3.HorizontalAlignment = 1;
+            cell3.HorizontalAlignment = Element.ALIGN_CENTER;
             cell3.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell4 = new PdfPCell(new Phrase("T3", font));
-            cell4.HorizontalAlignment = 1;
+            cell4.HorizontalAlignment = Element.ALIGN_CENTER;
             cell4.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell5 = new PdfPCell(new Phrase("T4", font));
-            cell5.HorizontalAlignment = 1;
+            cell5.HorizontalAlignment = Element.ALIGN_CENTER;
             cell5.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell6 = new PdfPCell(new Phrase("T5", font));
-            cell6.HorizontalAlignment = 1;
+            cell6.HorizontalAlignment = Element.ALIGN_CENTER;
             cell6.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell7 = new PdfPCell(new Phrase("T6", font));
-            cell7.HorizontalAlignment = 1;
+            cell7.HorizontalAlignment = Element.ALIGN_CENTER;
             cell7.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell8 = new PdfPCell(new Phrase("T7", font));
-            cell8.HorizontalAlignment = 1;
+            cell8.HorizontalAlignment = Element.ALIGN_CENTER;
             cell8.BackgroundColor = new BaseColor(69, 72, 77);
             PdfPCell cell9 = new PdfPCell(new Phrase("T8", font));
-            cell9.HorizontalAlignment = 1;
+            cell9.HorizontalAlignment = Element.ALIGN_CENTER;
             cell9.BackgroundColor = new BaseColor(69, 72, 77);
 
             discharge_table.AddCell(cell1);
