@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace Seltenor.Resources {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
@@ -8,14 +10,13 @@ namespace Seltenor.Resources {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class LocalizedStrings {
+    internal class Es {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal LocalizedStrings() {
+        internal Es() {
         }
         
         /// <summary>
@@ -25,7 +26,7 @@ namespace Seltenor.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Seltenor.Resources.it", typeof(LocalizedStrings).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Seltenor.Resources.es", typeof(Es).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -46,1897 +47,1897 @@ namespace Seltenor.Resources {
             }
         }
         
-        internal static string m_001 {
+        internal static string Message001 {
             get {
                 return ResourceManager.GetString("m_001", resourceCulture);
             }
         }
         
-        internal static string m_002 {
+        internal static string Message002 {
             get {
                 return ResourceManager.GetString("m_002", resourceCulture);
             }
         }
         
-        internal static string m_003 {
+        internal static string Message003 {
             get {
                 return ResourceManager.GetString("m_003", resourceCulture);
             }
         }
         
-        internal static string m_004 {
+        internal static string Message004 {
             get {
                 return ResourceManager.GetString("m_004", resourceCulture);
             }
         }
         
-        internal static string m_005 {
+        internal static string Message005 {
             get {
                 return ResourceManager.GetString("m_005", resourceCulture);
             }
         }
         
-        internal static string m_006 {
+        internal static string Message006 {
             get {
                 return ResourceManager.GetString("m_006", resourceCulture);
             }
         }
         
-        internal static string m_007 {
+        internal static string Message007 {
             get {
                 return ResourceManager.GetString("m_007", resourceCulture);
             }
         }
         
-        internal static string m_008 {
+        internal static string Message008 {
             get {
                 return ResourceManager.GetString("m_008", resourceCulture);
             }
         }
         
-        internal static string m_009 {
+        internal static string Message009 {
             get {
                 return ResourceManager.GetString("m_009", resourceCulture);
             }
         }
         
-        internal static string m_010 {
+        internal static string Message010 {
             get {
                 return ResourceManager.GetString("m_010", resourceCulture);
             }
         }
         
-        internal static string m_011 {
+        internal static string Message011 {
             get {
                 return ResourceManager.GetString("m_011", resourceCulture);
             }
         }
         
-        internal static string m_012 {
+        internal static string Message012 {
             get {
                 return ResourceManager.GetString("m_012", resourceCulture);
             }
         }
         
-        internal static string m_013 {
+        internal static string Message013 {
             get {
                 return ResourceManager.GetString("m_013", resourceCulture);
             }
         }
         
-        internal static string m_014 {
+        internal static string Message014 {
             get {
                 return ResourceManager.GetString("m_014", resourceCulture);
             }
         }
         
-        internal static string m_015 {
+        internal static string Message015 {
             get {
                 return ResourceManager.GetString("m_015", resourceCulture);
             }
         }
         
-        internal static string m_016 {
+        internal static string Message016 {
             get {
                 return ResourceManager.GetString("m_016", resourceCulture);
             }
         }
         
-        internal static string m_017 {
+        internal static string Message017 {
             get {
                 return ResourceManager.GetString("m_017", resourceCulture);
             }
         }
         
-        internal static string m_018 {
+        internal static string Message018 {
             get {
                 return ResourceManager.GetString("m_018", resourceCulture);
             }
         }
         
-        internal static string m_019 {
+        internal static string Message019 {
             get {
                 return ResourceManager.GetString("m_019", resourceCulture);
             }
         }
         
-        internal static string m_020 {
+        internal static string Message020 {
             get {
                 return ResourceManager.GetString("m_020", resourceCulture);
             }
         }
         
-        internal static string m_021 {
+        internal static string Message021 {
             get {
                 return ResourceManager.GetString("m_021", resourceCulture);
             }
         }
         
-        internal static string m_022 {
+        internal static string Message022 {
             get {
                 return ResourceManager.GetString("m_022", resourceCulture);
             }
         }
         
-        internal static string m_023 {
+        internal static string Message023 {
             get {
                 return ResourceManager.GetString("m_023", resourceCulture);
             }
         }
         
-        internal static string m_024 {
+        internal static string Message024 {
             get {
                 return ResourceManager.GetString("m_024", resourceCulture);
             }
         }
         
-        internal static string m_025 {
+        internal static string Message025 {
             get {
                 return ResourceManager.GetString("m_025", resourceCulture);
             }
         }
         
-        internal static string m_026 {
+        internal static string Message026 {
             get {
                 return ResourceManager.GetString("m_026", resourceCulture);
             }
         }
         
-        internal static string m_027 {
+        internal static string Message027 {
             get {
                 return ResourceManager.GetString("m_027", resourceCulture);
             }
         }
         
-        internal static string m_028 {
+        internal static string Message028 {
             get {
                 return ResourceManager.GetString("m_028", resourceCulture);
             }
         }
         
-        internal static string m_029 {
+        internal static string Message029 {
             get {
                 return ResourceManager.GetString("m_029", resourceCulture);
             }
         }
         
-        internal static string m_030 {
+        internal static string Message030 {
             get {
                 return ResourceManager.GetString("m_030", resourceCulture);
             }
         }
         
-        internal static string m_031 {
+        internal static string Message031 {
             get {
                 return ResourceManager.GetString("m_031", resourceCulture);
             }
         }
         
-        internal static string m_032 {
+        internal static string Message032 {
             get {
                 return ResourceManager.GetString("m_032", resourceCulture);
             }
         }
         
-        internal static string m_033 {
+        internal static string Message033 {
             get {
                 return ResourceManager.GetString("m_033", resourceCulture);
             }
         }
         
-        internal static string m_034 {
+        internal static string Message034 {
             get {
                 return ResourceManager.GetString("m_034", resourceCulture);
             }
         }
         
-        internal static string m_035 {
+        internal static string Message035 {
             get {
                 return ResourceManager.GetString("m_035", resourceCulture);
             }
         }
         
-        internal static string m_036 {
+        internal static string Message036 {
             get {
                 return ResourceManager.GetString("m_036", resourceCulture);
             }
         }
         
-        internal static string m_037 {
+        internal static string Message037 {
             get {
                 return ResourceManager.GetString("m_037", resourceCulture);
             }
         }
         
-        internal static string m_038 {
+        internal static string Message038 {
             get {
                 return ResourceManager.GetString("m_038", resourceCulture);
             }
         }
         
-        internal static string m_039 {
+        internal static string Message039 {
             get {
                 return ResourceManager.GetString("m_039", resourceCulture);
             }
         }
         
-        internal static string m_040 {
+        internal static string Message040 {
             get {
                 return ResourceManager.GetString("m_040", resourceCulture);
             }
         }
         
-        internal static string m_041 {
+        internal static string Message041 {
             get {
                 return ResourceManager.GetString("m_041", resourceCulture);
             }
         }
         
-        internal static string m_042 {
+        internal static string Message042 {
             get {
                 return ResourceManager.GetString("m_042", resourceCulture);
             }
         }
         
-        internal static string m_043 {
+        internal static string Message043 {
             get {
                 return ResourceManager.GetString("m_043", resourceCulture);
             }
         }
         
-        internal static string m_044 {
+        internal static string Message044 {
             get {
                 return ResourceManager.GetString("m_044", resourceCulture);
             }
         }
         
-        internal static string m_045 {
+        internal static string Message045 {
             get {
                 return ResourceManager.GetString("m_045", resourceCulture);
             }
         }
         
-        internal static string m_046 {
+        internal static string Message046 {
             get {
                 return ResourceManager.GetString("m_046", resourceCulture);
             }
         }
         
-        internal static string m_047 {
+        internal static string Message047 {
             get {
                 return ResourceManager.GetString("m_047", resourceCulture);
             }
         }
         
-        internal static string m_048 {
+        internal static string Message048 {
             get {
                 return ResourceManager.GetString("m_048", resourceCulture);
             }
         }
         
-        internal static string m_049 {
+        internal static string Message049 {
             get {
                 return ResourceManager.GetString("m_049", resourceCulture);
             }
         }
         
-        internal static string m_050 {
+        internal static string Message050 {
             get {
                 return ResourceManager.GetString("m_050", resourceCulture);
             }
         }
         
-        internal static string m_051 {
+        internal static string Message051 {
             get {
                 return ResourceManager.GetString("m_051", resourceCulture);
             }
         }
         
-        internal static string m_052 {
+        internal static string Message052 {
             get {
                 return ResourceManager.GetString("m_052", resourceCulture);
             }
         }
         
-        internal static string m_053 {
+        internal static string Message053 {
             get {
                 return ResourceManager.GetString("m_053", resourceCulture);
             }
         }
         
-        internal static string m_054 {
+        internal static string Message054 {
             get {
                 return ResourceManager.GetString("m_054", resourceCulture);
             }
         }
         
-        internal static string m_055 {
+        internal static string Message055 {
             get {
                 return ResourceManager.GetString("m_055", resourceCulture);
             }
         }
         
-        internal static string m_056 {
+        internal static string Message056 {
             get {
                 return ResourceManager.GetString("m_056", resourceCulture);
             }
         }
         
-        internal static string m_057 {
+        internal static string Message057 {
             get {
                 return ResourceManager.GetString("m_057", resourceCulture);
             }
         }
         
-        internal static string m_058 {
+        internal static string Message058 {
             get {
                 return ResourceManager.GetString("m_058", resourceCulture);
             }
         }
         
-        internal static string m_059 {
+        internal static string Message059 {
             get {
                 return ResourceManager.GetString("m_059", resourceCulture);
             }
         }
         
-        internal static string m_060 {
+        internal static string Message060 {
             get {
                 return ResourceManager.GetString("m_060", resourceCulture);
             }
         }
         
-        internal static string m_061 {
+        internal static string Message061 {
             get {
                 return ResourceManager.GetString("m_061", resourceCulture);
             }
         }
         
-        internal static string m_062 {
+        internal static string Message062 {
             get {
                 return ResourceManager.GetString("m_062", resourceCulture);
             }
         }
         
-        internal static string m_063 {
+        internal static string Message063 {
             get {
                 return ResourceManager.GetString("m_063", resourceCulture);
             }
         }
         
-        internal static string m_064 {
+        internal static string Message064 {
             get {
                 return ResourceManager.GetString("m_064", resourceCulture);
             }
         }
         
-        internal static string m_065 {
+        internal static string Message065 {
             get {
                 return ResourceManager.GetString("m_065", resourceCulture);
             }
         }
         
-        internal static string m_066 {
+        internal static string Message066 {
             get {
                 return ResourceManager.GetString("m_066", resourceCulture);
             }
         }
         
-        internal static string m_067 {
+        internal static string Message067 {
             get {
                 return ResourceManager.GetString("m_067", resourceCulture);
             }
         }
         
-        internal static string m_068 {
+        internal static string Message068 {
             get {
                 return ResourceManager.GetString("m_068", resourceCulture);
             }
         }
         
-        internal static string m_069 {
+        internal static string Message069 {
             get {
                 return ResourceManager.GetString("m_069", resourceCulture);
             }
         }
         
-        internal static string m_070 {
+        internal static string Message070 {
             get {
                 return ResourceManager.GetString("m_070", resourceCulture);
             }
         }
         
-        internal static string m_071 {
+        internal static string Message071 {
             get {
                 return ResourceManager.GetString("m_071", resourceCulture);
             }
         }
         
-        internal static string m_072 {
+        internal static string Message072 {
             get {
                 return ResourceManager.GetString("m_072", resourceCulture);
             }
         }
         
-        internal static string m_073 {
+        internal static string Message073 {
             get {
                 return ResourceManager.GetString("m_073", resourceCulture);
             }
         }
         
-        internal static string m_074 {
+        internal static string Message074 {
             get {
                 return ResourceManager.GetString("m_074", resourceCulture);
             }
         }
         
-        internal static string m_075 {
+        internal static string Message075 {
             get {
                 return ResourceManager.GetString("m_075", resourceCulture);
             }
         }
         
-        internal static string m_076 {
+        internal static string Message076 {
             get {
                 return ResourceManager.GetString("m_076", resourceCulture);
             }
         }
         
-        internal static string m_077 {
+        internal static string Message077 {
             get {
                 return ResourceManager.GetString("m_077", resourceCulture);
             }
         }
         
-        internal static string m_078 {
+        internal static string Message078 {
             get {
                 return ResourceManager.GetString("m_078", resourceCulture);
             }
         }
         
-        internal static string m_079 {
+        internal static string Message079 {
             get {
                 return ResourceManager.GetString("m_079", resourceCulture);
             }
         }
         
-        internal static string m_080 {
+        internal static string Message080 {
             get {
                 return ResourceManager.GetString("m_080", resourceCulture);
             }
         }
         
-        internal static string m_081 {
+        internal static string Message081 {
             get {
                 return ResourceManager.GetString("m_081", resourceCulture);
             }
         }
         
-        internal static string m_082 {
+        internal static string Message082 {
             get {
                 return ResourceManager.GetString("m_082", resourceCulture);
             }
         }
         
-        internal static string m_083 {
+        internal static string Message083 {
             get {
                 return ResourceManager.GetString("m_083", resourceCulture);
             }
         }
         
-        internal static string m_084 {
+        internal static string Message084 {
             get {
                 return ResourceManager.GetString("m_084", resourceCulture);
             }
         }
         
-        internal static string m_085 {
+        internal static string Message085 {
             get {
                 return ResourceManager.GetString("m_085", resourceCulture);
             }
         }
         
-        internal static string m_086 {
+        internal static string Message086 {
             get {
                 return ResourceManager.GetString("m_086", resourceCulture);
             }
         }
         
-        internal static string m_087 {
+        internal static string Message087 {
             get {
                 return ResourceManager.GetString("m_087", resourceCulture);
             }
         }
         
-        internal static string m_088 {
+        internal static string Message088 {
             get {
                 return ResourceManager.GetString("m_088", resourceCulture);
             }
         }
         
-        internal static string m_089 {
+        internal static string Message089 {
             get {
                 return ResourceManager.GetString("m_089", resourceCulture);
             }
         }
         
-        internal static string m_090 {
+        internal static string Message090 {
             get {
                 return ResourceManager.GetString("m_090", resourceCulture);
             }
         }
         
-        internal static string m_091 {
+        internal static string Message091 {
             get {
                 return ResourceManager.GetString("m_091", resourceCulture);
             }
         }
         
-        internal static string m_092 {
+        internal static string Message092 {
             get {
                 return ResourceManager.GetString("m_092", resourceCulture);
             }
         }
         
-        internal static string m_093 {
+        internal static string Message093 {
             get {
                 return ResourceManager.GetString("m_093", resourceCulture);
             }
         }
         
-        internal static string m_094 {
+        internal static string Message094 {
             get {
                 return ResourceManager.GetString("m_094", resourceCulture);
             }
         }
         
-        internal static string m_095 {
+        internal static string Message095 {
             get {
                 return ResourceManager.GetString("m_095", resourceCulture);
             }
         }
         
-        internal static string m_096 {
+        internal static string Message096 {
             get {
                 return ResourceManager.GetString("m_096", resourceCulture);
             }
         }
         
-        internal static string m_097 {
+        internal static string Message097 {
             get {
                 return ResourceManager.GetString("m_097", resourceCulture);
             }
         }
         
-        internal static string m_098 {
+        internal static string Message098 {
             get {
                 return ResourceManager.GetString("m_098", resourceCulture);
             }
         }
         
-        internal static string m_099 {
+        internal static string Message099 {
             get {
                 return ResourceManager.GetString("m_099", resourceCulture);
             }
         }
         
-        internal static string m_100 {
+        internal static string Message100 {
             get {
                 return ResourceManager.GetString("m_100", resourceCulture);
             }
         }
         
-        internal static string m_101 {
+        internal static string Message101 {
             get {
                 return ResourceManager.GetString("m_101", resourceCulture);
             }
         }
         
-        internal static string m_102 {
+        internal static string Message102 {
             get {
                 return ResourceManager.GetString("m_102", resourceCulture);
             }
         }
         
-        internal static string m_103 {
+        internal static string Message103 {
             get {
                 return ResourceManager.GetString("m_103", resourceCulture);
             }
         }
         
-        internal static string m_104 {
+        internal static string Message104 {
             get {
                 return ResourceManager.GetString("m_104", resourceCulture);
             }
         }
         
-        internal static string m_105 {
+        internal static string Message105 {
             get {
                 return ResourceManager.GetString("m_105", resourceCulture);
             }
         }
         
-        internal static string m_106 {
+        internal static string Message106 {
             get {
                 return ResourceManager.GetString("m_106", resourceCulture);
             }
         }
         
-        internal static string m_107 {
+        internal static string Message107 {
             get {
                 return ResourceManager.GetString("m_107", resourceCulture);
             }
         }
         
-        internal static string m_108 {
+        internal static string Message108 {
             get {
                 return ResourceManager.GetString("m_108", resourceCulture);
             }
         }
         
-        internal static string m_109 {
+        internal static string Message109 {
             get {
                 return ResourceManager.GetString("m_109", resourceCulture);
             }
         }
         
-        internal static string m_110 {
+        internal static string Message110 {
             get {
                 return ResourceManager.GetString("m_110", resourceCulture);
             }
         }
         
-        internal static string m_111 {
+        internal static string Message111 {
             get {
                 return ResourceManager.GetString("m_111", resourceCulture);
             }
         }
         
-        internal static string m_112 {
+        internal static string Message112 {
             get {
                 return ResourceManager.GetString("m_112", resourceCulture);
             }
         }
         
-        internal static string m_113 {
+        internal static string Message113 {
             get {
                 return ResourceManager.GetString("m_113", resourceCulture);
             }
         }
         
-        internal static string m_114 {
+        internal static string Message114 {
             get {
                 return ResourceManager.GetString("m_114", resourceCulture);
             }
         }
         
-        internal static string m_115 {
+        internal static string Message115 {
             get {
                 return ResourceManager.GetString("m_115", resourceCulture);
             }
         }
         
-        internal static string m_116 {
+        internal static string Message116 {
             get {
                 return ResourceManager.GetString("m_116", resourceCulture);
             }
         }
         
-        internal static string m_117 {
+        internal static string Message117 {
             get {
                 return ResourceManager.GetString("m_117", resourceCulture);
             }
         }
         
-        internal static string m_118 {
+        internal static string Message118 {
             get {
                 return ResourceManager.GetString("m_118", resourceCulture);
             }
         }
         
-        internal static string m_119 {
+        internal static string Message119 {
             get {
                 return ResourceManager.GetString("m_119", resourceCulture);
             }
         }
         
-        internal static string m_120 {
+        internal static string Message120 {
             get {
                 return ResourceManager.GetString("m_120", resourceCulture);
             }
         }
         
-        internal static string m_121 {
+        internal static string Message121 {
             get {
                 return ResourceManager.GetString("m_121", resourceCulture);
             }
         }
         
-        internal static string m_122 {
+        internal static string Message122 {
             get {
                 return ResourceManager.GetString("m_122", resourceCulture);
             }
         }
         
-        internal static string m_123 {
+        internal static string Message123 {
             get {
                 return ResourceManager.GetString("m_123", resourceCulture);
             }
         }
         
-        internal static string m_124 {
+        internal static string Message124 {
             get {
                 return ResourceManager.GetString("m_124", resourceCulture);
             }
         }
         
-        internal static string m_125 {
+        internal static string Message125 {
             get {
                 return ResourceManager.GetString("m_125", resourceCulture);
             }
         }
         
-        internal static string m_126 {
+        internal static string Message126 {
             get {
                 return ResourceManager.GetString("m_126", resourceCulture);
             }
         }
         
-        internal static string m_127 {
+        internal static string Message127 {
             get {
                 return ResourceManager.GetString("m_127", resourceCulture);
             }
         }
         
-        internal static string m_128 {
+        internal static string Message128 {
             get {
                 return ResourceManager.GetString("m_128", resourceCulture);
             }
         }
         
-        internal static string m_129 {
+        internal static string Message129 {
             get {
                 return ResourceManager.GetString("m_129", resourceCulture);
             }
         }
         
-        internal static string m_130 {
+        internal static string Message130 {
             get {
                 return ResourceManager.GetString("m_130", resourceCulture);
             }
         }
         
-        internal static string m_131 {
+        internal static string Message131 {
             get {
                 return ResourceManager.GetString("m_131", resourceCulture);
             }
         }
         
-        internal static string m_132 {
+        internal static string Message132 {
             get {
                 return ResourceManager.GetString("m_132", resourceCulture);
             }
         }
         
-        internal static string m_133 {
+        internal static string Message133 {
             get {
                 return ResourceManager.GetString("m_133", resourceCulture);
             }
         }
         
-        internal static string m_134 {
+        internal static string Message134 {
             get {
                 return ResourceManager.GetString("m_134", resourceCulture);
             }
         }
         
-        internal static string m_135 {
+        internal static string Message135 {
             get {
                 return ResourceManager.GetString("m_135", resourceCulture);
             }
         }
         
-        internal static string m_136 {
+        internal static string Message136 {
             get {
                 return ResourceManager.GetString("m_136", resourceCulture);
             }
         }
         
-        internal static string m_137 {
+        internal static string Message137 {
             get {
                 return ResourceManager.GetString("m_137", resourceCulture);
             }
         }
         
-        internal static string m_138 {
+        internal static string Message138 {
             get {
                 return ResourceManager.GetString("m_138", resourceCulture);
             }
         }
         
-        internal static string m_139 {
+        internal static string Message139 {
             get {
                 return ResourceManager.GetString("m_139", resourceCulture);
             }
         }
         
-        internal static string m_140 {
+        internal static string Message140 {
             get {
                 return ResourceManager.GetString("m_140", resourceCulture);
             }
         }
         
-        internal static string m_141 {
+        internal static string Message141 {
             get {
                 return ResourceManager.GetString("m_141", resourceCulture);
             }
         }
         
-        internal static string m_142 {
+        internal static string Message142 {
             get {
                 return ResourceManager.GetString("m_142", resourceCulture);
             }
         }
         
-        internal static string m_143 {
+        internal static string Message143 {
             get {
                 return ResourceManager.GetString("m_143", resourceCulture);
             }
         }
         
-        internal static string m_144 {
+        internal static string Message144 {
             get {
                 return ResourceManager.GetString("m_144", resourceCulture);
             }
         }
         
-        internal static string m_145 {
+        internal static string Message145 {
             get {
                 return ResourceManager.GetString("m_145", resourceCulture);
             }
         }
         
-        internal static string m_146 {
+        internal static string Message146 {
             get {
                 return ResourceManager.GetString("m_146", resourceCulture);
             }
         }
         
-        internal static string m_147 {
+        internal static string Message147 {
             get {
                 return ResourceManager.GetString("m_147", resourceCulture);
             }
         }
         
-        internal static string m_148 {
+        internal static string Message148 {
             get {
                 return ResourceManager.GetString("m_148", resourceCulture);
             }
         }
         
-        internal static string m_149 {
+        internal static string Message149 {
             get {
                 return ResourceManager.GetString("m_149", resourceCulture);
             }
         }
         
-        internal static string m_150 {
+        internal static string Message150 {
             get {
                 return ResourceManager.GetString("m_150", resourceCulture);
             }
         }
         
-        internal static string m_151 {
+        internal static string Message151 {
             get {
                 return ResourceManager.GetString("m_151", resourceCulture);
             }
         }
         
-        internal static string m_152 {
+        internal static string Message152 {
             get {
                 return ResourceManager.GetString("m_152", resourceCulture);
             }
         }
         
-        internal static string m_153 {
+        internal static string Message153 {
             get {
                 return ResourceManager.GetString("m_153", resourceCulture);
             }
         }
         
-        internal static string m_154 {
+        internal static string Message154 {
             get {
                 return ResourceManager.GetString("m_154", resourceCulture);
             }
         }
         
-        internal static string m_155 {
+        internal static string Message155 {
             get {
                 return ResourceManager.GetString("m_155", resourceCulture);
             }
         }
         
-        internal static string m_156 {
+        internal static string Message156 {
             get {
                 return ResourceManager.GetString("m_156", resourceCulture);
             }
         }
         
-        internal static string m_157 {
+        internal static string Message157 {
             get {
                 return ResourceManager.GetString("m_157", resourceCulture);
             }
         }
         
-        internal static string m_158 {
+        internal static string Message158 {
             get {
                 return ResourceManager.GetString("m_158", resourceCulture);
             }
         }
         
-        internal static string m_159 {
+        internal static string Message159 {
             get {
                 return ResourceManager.GetString("m_159", resourceCulture);
             }
         }
         
-        internal static string m_160 {
+        internal static string Message160 {
             get {
                 return ResourceManager.GetString("m_160", resourceCulture);
             }
         }
         
-        internal static string m_161 {
+        internal static string Message161 {
             get {
                 return ResourceManager.GetString("m_161", resourceCulture);
             }
         }
         
-        internal static string m_162 {
+        internal static string Message162 {
             get {
                 return ResourceManager.GetString("m_162", resourceCulture);
             }
         }
         
-        internal static string m_163 {
+        internal static string Message163 {
             get {
                 return ResourceManager.GetString("m_163", resourceCulture);
             }
         }
         
-        internal static string m_164 {
+        internal static string Message164 {
             get {
                 return ResourceManager.GetString("m_164", resourceCulture);
             }
         }
         
-        internal static string m_165 {
+        internal static string Message165 {
             get {
                 return ResourceManager.GetString("m_165", resourceCulture);
             }
         }
         
-        internal static string m_166 {
+        internal static string Message166 {
             get {
                 return ResourceManager.GetString("m_166", resourceCulture);
             }
         }
         
-        internal static string m_167 {
+        internal static string Message167 {
             get {
                 return ResourceManager.GetString("m_167", resourceCulture);
             }
         }
         
-        internal static string m_168 {
+        internal static string Message168 {
             get {
                 return ResourceManager.GetString("m_168", resourceCulture);
             }
         }
         
-        internal static string m_169 {
+        internal static string Message169 {
             get {
                 return ResourceManager.GetString("m_169", resourceCulture);
             }
         }
         
-        internal static string m_170 {
+        internal static string Message170 {
             get {
                 return ResourceManager.GetString("m_170", resourceCulture);
             }
         }
         
-        internal static string m_171 {
+        internal static string Message171 {
             get {
                 return ResourceManager.GetString("m_171", resourceCulture);
             }
         }
         
-        internal static string m_172 {
+        internal static string Message172 {
             get {
                 return ResourceManager.GetString("m_172", resourceCulture);
             }
         }
         
-        internal static string m_173 {
+        internal static string Message173 {
             get {
                 return ResourceManager.GetString("m_173", resourceCulture);
             }
         }
         
-        internal static string m_174 {
+        internal static string Message174 {
             get {
                 return ResourceManager.GetString("m_174", resourceCulture);
             }
         }
         
-        internal static string m_175 {
+        internal static string Message175 {
             get {
                 return ResourceManager.GetString("m_175", resourceCulture);
             }
         }
         
-        internal static string m_176 {
+        internal static string Message176 {
             get {
                 return ResourceManager.GetString("m_176", resourceCulture);
             }
         }
         
-        internal static string m_177 {
+        internal static string Message177 {
             get {
                 return ResourceManager.GetString("m_177", resourceCulture);
             }
         }
         
-        internal static string m_178 {
+        internal static string Message178 {
             get {
                 return ResourceManager.GetString("m_178", resourceCulture);
             }
         }
         
-        internal static string m_179 {
+        internal static string Message179 {
             get {
                 return ResourceManager.GetString("m_179", resourceCulture);
             }
         }
         
-        internal static string m_180 {
+        internal static string Message180 {
             get {
                 return ResourceManager.GetString("m_180", resourceCulture);
             }
         }
         
-        internal static string m_181 {
+        internal static string Message181 {
             get {
                 return ResourceManager.GetString("m_181", resourceCulture);
             }
         }
         
-        internal static string m_182 {
+        internal static string Message182 {
             get {
                 return ResourceManager.GetString("m_182", resourceCulture);
             }
         }
         
-        internal static string m_183 {
+        internal static string Message183 {
             get {
                 return ResourceManager.GetString("m_183", resourceCulture);
             }
         }
         
-        internal static string m_184 {
+        internal static string Message184 {
             get {
                 return ResourceManager.GetString("m_184", resourceCulture);
             }
         }
         
-        internal static string m_185 {
+        internal static string Message185 {
             get {
                 return ResourceManager.GetString("m_185", resourceCulture);
             }
         }
         
-        internal static string m_186 {
+        internal static string Message186 {
             get {
                 return ResourceManager.GetString("m_186", resourceCulture);
             }
         }
         
-        internal static string m_187 {
+        internal static string Message187 {
             get {
                 return ResourceManager.GetString("m_187", resourceCulture);
             }
         }
         
-        internal static string m_188 {
+        internal static string Message188 {
             get {
                 return ResourceManager.GetString("m_188", resourceCulture);
             }
         }
         
-        internal static string m_189 {
+        internal static string Message189 {
             get {
                 return ResourceManager.GetString("m_189", resourceCulture);
             }
         }
         
-        internal static string m_190 {
+        internal static string Message190 {
             get {
                 return ResourceManager.GetString("m_190", resourceCulture);
             }
         }
         
-        internal static string m_191 {
+        internal static string Message191 {
             get {
                 return ResourceManager.GetString("m_191", resourceCulture);
             }
         }
         
-        internal static string m_192 {
+        internal static string Message192 {
             get {
                 return ResourceManager.GetString("m_192", resourceCulture);
             }
         }
         
-        internal static string m_193 {
+        internal static string Message193 {
             get {
                 return ResourceManager.GetString("m_193", resourceCulture);
             }
         }
         
-        internal static string m_194 {
+        internal static string Message194 {
             get {
                 return ResourceManager.GetString("m_194", resourceCulture);
             }
         }
         
-        internal static string m_195 {
+        internal static string Message195 {
             get {
                 return ResourceManager.GetString("m_195", resourceCulture);
             }
         }
         
-        internal static string m_196 {
+        internal static string Message196 {
             get {
                 return ResourceManager.GetString("m_196", resourceCulture);
             }
         }
         
-        internal static string m_197 {
+        internal static string Message197 {
             get {
                 return ResourceManager.GetString("m_197", resourceCulture);
             }
         }
         
-        internal static string m_198 {
+        internal static string Message198 {
             get {
                 return ResourceManager.GetString("m_198", resourceCulture);
             }
         }
         
-        internal static string m_199 {
+        internal static string Message199 {
             get {
                 return ResourceManager.GetString("m_199", resourceCulture);
             }
         }
         
-        internal static string m_200 {
+        internal static string Message200 {
             get {
                 return ResourceManager.GetString("m_200", resourceCulture);
             }
         }
         
-        internal static string m_201 {
+        internal static string Message201 {
             get {
                 return ResourceManager.GetString("m_201", resourceCulture);
             }
         }
         
-        internal static string m_202 {
+        internal static string Message202 {
             get {
                 return ResourceManager.GetString("m_202", resourceCulture);
             }
         }
         
-        internal static string m_203 {
+        internal static string Message203 {
             get {
                 return ResourceManager.GetString("m_203", resourceCulture);
             }
         }
         
-        internal static string m_204 {
+        internal static string Message204 {
             get {
                 return ResourceManager.GetString("m_204", resourceCulture);
             }
         }
         
-        internal static string m_205 {
+        internal static string Message205 {
             get {
                 return ResourceManager.GetString("m_205", resourceCulture);
             }
         }
         
-        internal static string m_206 {
+        internal static string Message206 {
             get {
                 return ResourceManager.GetString("m_206", resourceCulture);
             }
         }
         
-        internal static string m_207 {
+        internal static string Message207 {
             get {
                 return ResourceManager.GetString("m_207", resourceCulture);
             }
         }
         
-        internal static string m_208 {
+        internal static string Message208 {
             get {
                 return ResourceManager.GetString("m_208", resourceCulture);
             }
         }
         
-        internal static string m_209 {
+        internal static string Message209 {
             get {
                 return ResourceManager.GetString("m_209", resourceCulture);
             }
         }
         
-        internal static string m_210 {
+        internal static string Message210 {
             get {
                 return ResourceManager.GetString("m_210", resourceCulture);
             }
         }
         
-        internal static string m_211 {
+        internal static string Message211 {
             get {
                 return ResourceManager.GetString("m_211", resourceCulture);
             }
         }
         
-        internal static string m_212 {
+        internal static string Message212 {
             get {
                 return ResourceManager.GetString("m_212", resourceCulture);
             }
         }
         
-        internal static string m_213 {
+        internal static string Message213 {
             get {
                 return ResourceManager.GetString("m_213", resourceCulture);
             }
         }
         
-        internal static string m_214 {
+        internal static string Message214 {
             get {
                 return ResourceManager.GetString("m_214", resourceCulture);
             }
         }
         
-        internal static string m_215 {
+        internal static string Message215 {
             get {
                 return ResourceManager.GetString("m_215", resourceCulture);
             }
         }
         
-        internal static string m_216 {
+        internal static string Message216 {
             get {
                 return ResourceManager.GetString("m_216", resourceCulture);
             }
         }
         
-        internal static string m_217 {
+        internal static string Message217 {
             get {
                 return ResourceManager.GetString("m_217", resourceCulture);
             }
         }
         
-        internal static string m_218 {
+        internal static string Message218 {
             get {
                 return ResourceManager.GetString("m_218", resourceCulture);
             }
         }
         
-        internal static string m_219 {
+        internal static string Message219 {
             get {
                 return ResourceManager.GetString("m_219", resourceCulture);
             }
         }
         
-        internal static string m_220 {
+        internal static string Message220 {
             get {
                 return ResourceManager.GetString("m_220", resourceCulture);
             }
         }
         
-        internal static string m_221 {
+        internal static string Message221 {
             get {
                 return ResourceManager.GetString("m_221", resourceCulture);
             }
         }
         
-        internal static string m_222 {
+        internal static string Message222 {
             get {
                 return ResourceManager.GetString("m_222", resourceCulture);
             }
         }
         
-        internal static string m_223 {
+        internal static string Message223 {
             get {
                 return ResourceManager.GetString("m_223", resourceCulture);
             }
         }
         
-        internal static string m_224 {
+        internal static string Message224 {
             get {
                 return ResourceManager.GetString("m_224", resourceCulture);
             }
         }
         
-        internal static string m_225 {
+        internal static string Message225 {
             get {
                 return ResourceManager.GetString("m_225", resourceCulture);
             }
         }
         
-        internal static string m_226 {
+        internal static string Message226 {
             get {
                 return ResourceManager.GetString("m_226", resourceCulture);
             }
         }
         
-        internal static string m_227 {
+        internal static string Message227 {
             get {
                 return ResourceManager.GetString("m_227", resourceCulture);
             }
         }
         
-        internal static string m_228 {
+        internal static string Message228 {
             get {
                 return ResourceManager.GetString("m_228", resourceCulture);
             }
         }
         
-        internal static string m_229 {
+        internal static string Message229 {
             get {
                 return ResourceManager.GetString("m_229", resourceCulture);
             }
         }
         
-        internal static string m_230 {
+        internal static string Message230 {
             get {
                 return ResourceManager.GetString("m_230", resourceCulture);
             }
         }
         
-        internal static string m_231 {
+        internal static string Message231 {
             get {
                 return ResourceManager.GetString("m_231", resourceCulture);
             }
         }
         
-        internal static string m_232 {
+        internal static string Message232 {
             get {
                 return ResourceManager.GetString("m_232", resourceCulture);
             }
         }
         
-        internal static string m_233 {
+        internal static string Message233 {
             get {
                 return ResourceManager.GetString("m_233", resourceCulture);
             }
         }
         
-        internal static string m_234 {
+        internal static string Message234 {
             get {
                 return ResourceManager.GetString("m_234", resourceCulture);
             }
         }
         
-        internal static string m_235 {
+        internal static string Message235 {
             get {
                 return ResourceManager.GetString("m_235", resourceCulture);
             }
         }
         
-        internal static string m_236 {
+        internal static string Message236 {
             get {
                 return ResourceManager.GetString("m_236", resourceCulture);
             }
         }
         
-        internal static string m_237 {
+        internal static string Message237 {
             get {
                 return ResourceManager.GetString("m_237", resourceCulture);
             }
         }
         
-        internal static string m_238 {
+        internal static string Message238 {
             get {
                 return ResourceManager.GetString("m_238", resourceCulture);
             }
         }
         
-        internal static string m_239 {
+        internal static string Message239 {
             get {
                 return ResourceManager.GetString("m_239", resourceCulture);
             }
         }
         
-        internal static string m_240 {
+        internal static string Message240 {
             get {
                 return ResourceManager.GetString("m_240", resourceCulture);
             }
         }
         
-        internal static string m_241 {
+        internal static string Message241 {
             get {
                 return ResourceManager.GetString("m_241", resourceCulture);
             }
         }
         
-        internal static string m_242 {
+        internal static string Message242 {
             get {
                 return ResourceManager.GetString("m_242", resourceCulture);
             }
         }
         
-        internal static string m_243 {
+        internal static string Message243 {
             get {
                 return ResourceManager.GetString("m_243", resourceCulture);
             }
         }
         
-        internal static string m_244 {
+        internal static string Message244 {
             get {
                 return ResourceManager.GetString("m_244", resourceCulture);
             }
         }
         
-        internal static string m_245 {
+        internal static string Message245 {
             get {
                 return ResourceManager.GetString("m_245", resourceCulture);
             }
         }
         
-        internal static string m_246 {
+        internal static string Message246 {
             get {
                 return ResourceManager.GetString("m_246", resourceCulture);
             }
         }
         
-        internal static string m_247 {
+        internal static string Message247 {
             get {
                 return ResourceManager.GetString("m_247", resourceCulture);
             }
         }
         
-        internal static string m_248 {
+        internal static string Message248 {
             get {
                 return ResourceManager.GetString("m_248", resourceCulture);
             }
         }
         
-        internal static string m_249 {
+        internal static string Message249 {
             get {
                 return ResourceManager.GetString("m_249", resourceCulture);
             }
         }
         
-        internal static string m_250 {
+        internal static string Message250 {
             get {
                 return ResourceManager.GetString("m_250", resourceCulture);
             }
         }
         
-        internal static string m_251 {
+        internal static string Message251 {
             get {
                 return ResourceManager.GetString("m_251", resourceCulture);
             }
         }
         
-        internal static string m_252 {
+        internal static string Message252 {
             get {
                 return ResourceManager.GetString("m_252", resourceCulture);
             }
         }
         
-        internal static string m_253 {
+        internal static string Message253 {
             get {
                 return ResourceManager.GetString("m_253", resourceCulture);
             }
         }
         
-        internal static string m_254 {
+        internal static string Message254 {
             get {
                 return ResourceManager.GetString("m_254", resourceCulture);
             }
         }
         
-        internal static string m_255 {
+        internal static string Message255 {
             get {
                 return ResourceManager.GetString("m_255", resourceCulture);
             }
         }
         
-        internal static string m_256 {
+        internal static string Message256 {
             get {
                 return ResourceManager.GetString("m_256", resourceCulture);
             }
         }
         
-        internal static string m_257 {
+        internal static string Message257 {
             get {
                 return ResourceManager.GetString("m_257", resourceCulture);
             }
         }
         
-        internal static string m_258 {
+        internal static string Message258 {
             get {
                 return ResourceManager.GetString("m_258", resourceCulture);
             }
         }
         
-        internal static string m_259 {
+        internal static string Message259 {
             get {
                 return ResourceManager.GetString("m_259", resourceCulture);
             }
         }
         
-        internal static string m_260 {
+        internal static string Message260 {
             get {
                 return ResourceManager.GetString("m_260", resourceCulture);
             }
         }
         
-        internal static string m_261 {
+        internal static string Message261 {
             get {
                 return ResourceManager.GetString("m_261", resourceCulture);
             }
         }
         
-        internal static string m_262 {
+        internal static string Message262 {
             get {
                 return ResourceManager.GetString("m_262", resourceCulture);
             }
         }
         
-        internal static string m_263 {
+        internal static string Message263 {
             get {
                 return ResourceManager.GetString("m_263", resourceCulture);
             }
         }
         
-        internal static string m_264 {
+        internal static string Message264 {
             get {
                 return ResourceManager.GetString("m_264", resourceCulture);
             }
         }
         
-        internal static string m_265 {
+        internal static string Message265 {
             get {
                 return ResourceManager.GetString("m_265", resourceCulture);
             }
         }
         
-        internal static string m_266 {
+        internal static string Message266 {
             get {
                 return ResourceManager.GetString("m_266", resourceCulture);
             }
         }
         
-        internal static string m_267 {
+        internal static string Message267 {
             get {
                 return ResourceManager.GetString("m_267", resourceCulture);
             }
         }
         
-        internal static string m_268 {
+        internal static string Message268 {
             get {
                 return ResourceManager.GetString("m_268", resourceCulture);
             }
         }
         
-        internal static string m_269 {
+        internal static string Message269 {
             get {
                 return ResourceManager.GetString("m_269", resourceCulture);
             }
         }
         
-        internal static string m_270 {
+        internal static string Message270 {
             get {
                 return ResourceManager.GetString("m_270", resourceCulture);
             }
         }
         
-        internal static string m_271 {
+        internal static string Message271 {
             get {
                 return ResourceManager.GetString("m_271", resourceCulture);
             }
         }
         
-        internal static string m_272 {
+        internal static string Message272 {
             get {
                 return ResourceManager.GetString("m_272", resourceCulture);
             }
         }
         
-        internal static string m_273 {
+        internal static string Message273 {
             get {
                 return ResourceManager.GetString("m_273", resourceCulture);
             }
         }
         
-        internal static string m_274 {
+        internal static string Message274 {
             get {
                 return ResourceManager.GetString("m_274", resourceCulture);
             }
         }
         
-        internal static string m_275 {
+        internal static string Message275 {
             get {
                 return ResourceManager.GetString("m_275", resourceCulture);
             }
         }
         
-        internal static string m_278 {
+        internal static string Message278 {
             get {
                 return ResourceManager.GetString("m_278", resourceCulture);
             }
         }
         
-        internal static string m_279 {
+        internal static string Message279 {
             get {
                 return ResourceManager.GetString("m_279", resourceCulture);
             }
         }
         
-        internal static string m_280 {
+        internal static string Message280 {
             get {
                 return ResourceManager.GetString("m_280", resourceCulture);
             }
         }
         
-        internal static string m_281 {
+        internal static string Message281 {
             get {
                 return ResourceManager.GetString("m_281", resourceCulture);
             }
         }
         
-        internal static string m_282 {
+        internal static string Message282 {
             get {
                 return ResourceManager.GetString("m_282", resourceCulture);
             }
         }
         
-        internal static string m_283 {
+        internal static string Message283 {
             get {
                 return ResourceManager.GetString("m_283", resourceCulture);
             }
         }
         
-        internal static string m_284 {
+        internal static string Message284 {
             get {
                 return ResourceManager.GetString("m_284", resourceCulture);
             }
         }
         
-        internal static string m_285 {
+        internal static string Message285 {
             get {
                 return ResourceManager.GetString("m_285", resourceCulture);
             }
         }
         
-        internal static string m_286 {
+        internal static string Message286 {
             get {
                 return ResourceManager.GetString("m_286", resourceCulture);
             }
         }
         
-        internal static string m_287 {
+        internal static string Message287 {
             get {
                 return ResourceManager.GetString("m_287", resourceCulture);
             }
         }
         
-        internal static string m_288 {
+        internal static string Message288 {
             get {
                 return ResourceManager.GetString("m_288", resourceCulture);
             }
         }
         
-        internal static string m_289 {
+        internal static string Message289 {
             get {
                 return ResourceManager.GetString("m_289", resourceCulture);
             }
         }
         
-        internal static string m_290 {
+        internal static string Message290 {
             get {
                 return ResourceManager.GetString("m_290", resourceCulture);
             }
         }
         
-        internal static string m_291 {
+        internal static string Message291 {
             get {
                 return ResourceManager.GetString("m_291", resourceCulture);
             }
         }
         
-        internal static string m_292 {
+        internal static string Message292 {
             get {
                 return ResourceManager.GetString("m_292", resourceCulture);
             }
         }
         
-        internal static string m_293 {
+        internal static string Message293 {
             get {
                 return ResourceManager.GetString("m_293", resourceCulture);
             }
         }
         
-        internal static string m_294 {
+        internal static string Message294 {
             get {
                 return ResourceManager.GetString("m_294", resourceCulture);
             }
         }
         
-        internal static string m_295 {
+        internal static string Message295 {
             get {
                 return ResourceManager.GetString("m_295", resourceCulture);
             }
         }
         
-        internal static string m_296 {
+        internal static string Message296 {
             get {
                 return ResourceManager.GetString("m_296", resourceCulture);
             }
         }
         
-        internal static string m_297 {
+        internal static string Message297 {
             get {
                 return ResourceManager.GetString("m_297", resourceCulture);
             }
         }
         
-        internal static string m_298 {
+        internal static string Message298 {
             get {
                 return ResourceManager.GetString("m_298", resourceCulture);
             }
         }
         
-        internal static string m_299 {
+        internal static string Message299 {
             get {
                 return ResourceManager.GetString("m_299", resourceCulture);
             }
         }
         
-        internal static string m_300 {
+        internal static string Message300 {
             get {
                 return ResourceManager.GetString("m_300", resourceCulture);
             }
         }
         
-        internal static string m_301 {
+        internal static string Message301 {
             get {
                 return ResourceManager.GetString("m_301", resourceCulture);
             }
         }
         
-        internal static string m_302 {
+        internal static string Message302 {
             get {
                 return ResourceManager.GetString("m_302", resourceCulture);
             }
         }
         
-        internal static string m_303 {
+        internal static string Message303 {
             get {
                 return ResourceManager.GetString("m_303", resourceCulture);
             }
         }
         
-        internal static string m_304 {
+        internal static string Message304 {
             get {
                 return ResourceManager.GetString("m_304", resourceCulture);
             }
         }
         
-        internal static string m_305 {
+        internal static string Message305 {
             get {
                 return ResourceManager.GetString("m_305", resourceCulture);
             }
         }
         
-        internal static string m_306 {
+        internal static string Message306 {
             get {
                 return ResourceManager.GetString("m_306", resourceCulture);
             }
         }
         
-        internal static string m_307 {
+        internal static string Message307 {
             get {
                 return ResourceManager.GetString("m_307", resourceCulture);
             }
         }
         
-        internal static string m_308 {
+        internal static string Message308 {
             get {
                 return ResourceManager.GetString("m_308", resourceCulture);
             }
         }
         
-        internal static string m_309 {
+        internal static string Message309 {
             get {
                 return ResourceManager.GetString("m_309", resourceCulture);
             }
         }
         
-        internal static string m_310 {
+        internal static string Message310 {
             get {
                 return ResourceManager.GetString("m_310", resourceCulture);
             }
         }
         
-        internal static string m_311 {
+        internal static string Message311 {
             get {
                 return ResourceManager.GetString("m_311", resourceCulture);
             }
         }
         
-        internal static string m_312 {
+        internal static string Message312 {
             get {
                 return ResourceManager.GetString("m_312", resourceCulture);
             }
         }
         
-        internal static string m_313 {
+        internal static string Message313 {
             get {
                 return ResourceManager.GetString("m_313", resourceCulture);
             }
         }
         
-        internal static string m_314 {
+        internal static string Message314 {
             get {
                 return ResourceManager.GetString("m_314", resourceCulture);
             }
         }
         
-        internal static string m_315 {
+        internal static string Message315 {
             get {
                 return ResourceManager.GetString("m_315", resourceCulture);
             }
         }
         
-        internal static string m_316 {
+        internal static string Message316 {
             get {
                 return ResourceManager.GetString("m_316", resourceCulture);
             }
         }
         
-        internal static string m_317 {
+        internal static string Message317 {
             get {
                 return ResourceManager.GetString("m_317", resourceCulture);
             }
         }
         
-        internal static string m_318 {
+        internal static string Message318 {
             get {
                 return ResourceManager.GetString("m_318", resourceCulture);
             }
