@@ -543,7 +543,7 @@ namespace Seltenor
             this.MinimumSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormDataAnalysisReport";
             this.Text = "Data Analysis and Report Management";
-            this.Load += new System.EventHandler(this.formMain_Load);
+            this.Load += new System.EventHandler(this.FormDataAnalysisReport_Load);
             ((System.ComponentModel.ISupportInitialize)(this.superTabControlMain)).EndInit();
             this.superTabControlMain.ResumeLayout(false);
             this.superTabControlPanel1.ResumeLayout(false);

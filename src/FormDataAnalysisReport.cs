@@ -605,7 +605,7 @@ namespace Seltenor
         /// puts in the texts of the current language. The language step also draws the battery
         /// chart from the loaded table, so it has to come after the load.
         /// </summary>
-        private void formMain_Load(object sender, EventArgs e)
+        private void FormDataAnalysisReport_Load(object sender, EventArgs e)
         {
             // A time stamp keeps the chart images and preview files of two open windows apart; it
             // holds none of the OHM/VDC/TMP/TRE/DIS/STR tags that CreateDocument sorts by.
