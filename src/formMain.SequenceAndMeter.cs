@@ -198,8 +198,8 @@ namespace Seltenor
         {
             Program.log.WriteOperation("Download Profile Button Clicked, and Start Downloading Profile Data from Device...");
             bool anyDownloaded = false;
-            // This flag stays true unless AddProfile reports a failure. Exceptions are only logged
-            // and do not clear it, so a parse failure can still end with the success message.
+            // The success message is shown only while this flag stays true. AddProfile reporting a
+            // failure, or an exception while a profile is read or stored, clears it.
             bool allSaved = true;
 
             foreach (ucProfileInfo info in panelInstProfileInfo.Controls)
@@ -242,6 +242,7 @@ namespace Seltenor
                     }
                     catch (Exception ex)
                     {
+                        allSaved = false;
                         Program.log.WriteException(ex.ToString().Trim());
                     }
                 }

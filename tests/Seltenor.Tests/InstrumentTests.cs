@@ -132,6 +132,24 @@ namespace Seltenor.Tests
                 MeterStandIn.Call(main, "GetProfilesListsFromDevice");
                 Assert.Contains("profile 2 deleted", MeterStandIn.Log);
                 Assert.Equal(new[] { "2014-02-25", "2026-11-20" }, dates.Nodes.Cast<Node>().Select(n => n.Text));
+
+                // A listed profile gone from the meter before Download: no success message.
+                ucProfileInfo centre = cards.Controls.Cast<ucProfileInfo>().Single();
+                KCommon.GetFlukeStringDataFromDevice("delprofile " + centre.ProfileIDInDevice);
+                ((CheckBox)MeterStandIn.Field(centre, "chkSelect")).Checked = true;
+                int messages = 0;
+                EventHandler answer = (sender, e) =>
+                {
+                    foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        messages++;
+                        message.Close();
+                    }
+                };
+                Application.Idle += answer;
+                MeterStandIn.Call(main, "btnDownload_Click", null, EventArgs.Empty);
+                Application.Idle -= answer;
+                Assert.Equal(0, messages);
             }
         }
 
