@@ -116,6 +116,8 @@ namespace Seltenor
                     UpdateDisplay(firmwareFile);
                     break;
                 default:
+                    this.btnCancel.Enabled = true;
+                    this.btnUpgrade.Enabled = true;
                     break;
             }
         }
@@ -485,7 +487,7 @@ namespace Seltenor
 
         private void bwUpdateMain_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result.ToString() == stateSuccess)
+            if (e.Error == null && e.Result.ToString() == stateSuccess)
             {
                 this.rtbLogs.Text = this.titleText + "100% \r\n";
                 this.rtbLogs.AppendText("Upgrade Successfully");
@@ -525,7 +527,7 @@ namespace Seltenor
 
         private void bwUpdateHandle_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result.ToString() == stateSuccess)
+            if (e.Error == null && e.Result.ToString() == stateSuccess)
             {
                 this.rtbLogs.Text = this.titleText + "100% \r\n";
                 this.rtbLogs.AppendText("Upgrade Successfully");
@@ -565,7 +567,7 @@ namespace Seltenor
 
         private void bwUpdateDisplay_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result.ToString() == stateSuccess)
+            if (e.Error == null && e.Result.ToString() == stateSuccess)
             {
                 this.rtbLogs.AppendText("Upgrade Successfully");
                 MessageBox.Show(Program.RM.GetString("m_258"));
@@ -581,6 +583,11 @@ namespace Seltenor
 
         private void FormFWUpgrade_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (bwUpdateMain.IsBusy || bwUpdateHandle.IsBusy || bwUpdateDisplay.IsBusy)
+            {
+                e.Cancel = true;
+                return;
+            }
             try
             {
                 this.btnCancel.Enabled = false;

@@ -44,12 +44,31 @@ namespace Seltenor.Tests
                 object result = null;
                 worker.RunWorkerCompleted += delegate (object sender, RunWorkerCompletedEventArgs e) { result = e.Result; };
 
-                ((TextBox)MeterStandIn.Field(form, "txtFilePath")).Text = package;
+                TextBox path = (TextBox)MeterStandIn.Field(form, "txtFilePath");
+                path.Text = package;
                 MeterStandIn.Call(form, "btnUpgrade_Click", null, EventArgs.Empty);
+                // While it runs, the window doesn't close and its port stays.
+                System.IO.Ports.SerialPort port = Program.CurrentPort;
+                form.Close();
+                Assert.True(form.Visible);
+                Assert.Same(port, Program.CurrentPort);
                 for (DateTime until = DateTime.Now.AddSeconds(60); result == null && DateTime.Now < until; Thread.Sleep(50))
                     Application.DoEvents();
 
                 Assert.Equal("upgradeSuccess", result);
+
+                // A package of an unknown type, and one whose firmware goes before it is read,
+                // leave the buttons on for another try.
+                Button upgrade = (Button)MeterStandIn.Field(form, "btnUpgrade");
+                path.Text = Package("type=keyboard\n", firmware);
+                MeterStandIn.Call(form, "btnUpgrade_Click", null, EventArgs.Empty);
+                Assert.True(upgrade.Enabled);
+                path.Text = Package("type=display\n", firmware);
+                MeterStandIn.Call(form, "btnUpgrade_Click", null, EventArgs.Empty);
+                File.Delete(Path.Combine(Program.AppDataPath, "firmware"));
+                for (DateTime until = DateTime.Now.AddSeconds(30); !upgrade.Enabled && DateTime.Now < until; Thread.Sleep(50))
+                    Application.DoEvents();
+                Assert.EndsWith("Upgrade Failed!", ((RichTextBox)MeterStandIn.Field(form, "rtbLogs")).Text);
                 form.Close();
             }
             Assert.Equal(firmware, File.ReadAllText(Path.Combine(MeterStandIn.StateFolder, "firmware-main")));
